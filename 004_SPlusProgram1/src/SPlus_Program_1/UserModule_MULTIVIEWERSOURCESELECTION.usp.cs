@@ -2,13 +2,8 @@ namespace UserModule_MULTIVIEWERSOURCESELECTION
 {
     using System;
     using Crestron.SimplSharp;
-    using Crestron.SimplSharp.CrestronIO;
-    using Crestron.SimplSharp.CrestronThread;
     using Crestron.Logos.SplusLibrary;
     using Crestron.Logos.SplusObjects;
-    using Crestron.SimplSharp.CrestronXml;
-    using Crestron.SimplSharp.Ssl;
-    using Crestron.SimplSharp.CrestronSecureData;
     using Amib.Threading.Internal;
 
     public class UserModuleClass_MULTIVIEWERSOURCESELECTION : SplusObject

@@ -1,10 +1,5 @@
 using System;
 using Crestron.SimplSharp;                          	// For Basic SIMPL# Classes
-using Crestron.SimplSharpPro;                       	// For Basic SIMPL#Pro classes
-using Crestron.SimplSharpPro.CrestronThread;        	// For Threading
-using Crestron.SimplSharpPro.Diagnostics;		    	// For System Monitor Access
-using Crestron.SimplSharpPro.DeviceSupport;         	// For Generic Device Support
-using Crestron.SimplSharpPro.UI;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
 

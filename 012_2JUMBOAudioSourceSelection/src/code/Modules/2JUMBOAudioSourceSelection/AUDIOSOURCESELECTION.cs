@@ -1,6 +1,5 @@
 using System;
 using Crestron.SimplSharp;
-using Crestron.SimplSharp.Reflection;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
 
