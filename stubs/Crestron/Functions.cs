@@ -49,6 +49,8 @@ namespace Crestron.Logos.SplusLibrary
 
         public static int Length(CrestronString value) { return value?.ToString().Length ?? 0; }
 
+        public static string ToString(object value) { return value?.ToString() ?? ""; }
+
         public static void Delay(int hundredths) { Thread.Sleep(hundredths * 10); }
 
         public static int GetLastModifiedArrayIndex(SignalEventArgs args) { return args.ArrayIndex; }

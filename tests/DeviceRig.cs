@@ -1,0 +1,77 @@
+using System.Collections.Concurrent;
+using System.Text.Json.Nodes;
+using MidraDevice;
+
+namespace Tests
+{
+    /// <summary>Tests that use the device's port and the one library of the process run one at a time.</summary>
+    [CollectionDefinition("device", DisableParallelization = true)]
+    public class DeviceCollection { }
+
+    /// <summary>A program joined to the device stand-in on 127.0.0.1, as the README starts them.</summary>
+    public sealed class DeviceRig : IDisposable
+    {
+        public static readonly string StateFile = Path.Combine(AppContext.BaseDirectory, "state.json");
+
+        public Device Device;
+        public readonly Panel Panel;
+        public readonly ConcurrentQueue<string> Received = new ConcurrentQueue<string>();
+        readonly bool hasMain;
+
+        public DeviceRig(params string[] program) : this(StateFile, program) { }
+
+        DeviceRig(string stateFile, string[] program)
+        {
+            StartDevice(stateFile);
+            Panel = new Panel(program);
+            hasMain = program.Any(line => line.StartsWith("main "));
+        }
+
+        /// <summary>A program joined to a device that lacks some paths.</summary>
+        public static DeviceRig Lacking(string[] paths, params string[] program)
+        {
+            JsonObject state = JsonNode.Parse(File.ReadAllText(StateFile)).AsObject();
+            foreach (string path in paths)
+                state.Remove(path);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, state.ToJsonString());
+            return new DeviceRig(file, program);
+        }
+
+        public void StartDevice(string stateFile = null)
+        {
+            Device = new Device(stateFile ?? StateFile, 10606);
+            Device.Received += Received.Enqueue;
+            Device.Start();
+        }
+
+        /// <summary>Enables the main module and waits until the device is ready.</summary>
+        public async Task Connect()
+        {
+            await Panel.Do("main ENABLEMODULE 1");
+            Panel.Expect("main", "DEVICEREADY", "1");
+        }
+
+        /// <summary>Waits until the device has received the message.</summary>
+        public void ExpectReceived(string message, double seconds = 5)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (!Received.Contains(message))
+            {
+                if (DateTime.UtcNow > end)
+                    Assert.Contains(message, Received);
+                Thread.Sleep(10);
+            }
+        }
+
+        public void Dispose()
+        {
+            if (hasMain)
+            {
+                Panel.Loader.Command("main ENABLEMODULE 0").Wait();
+                Panel.Expect("main", "CONNECTED", "0");
+            }
+            Device.Dispose();
+        }
+    }
+}
