@@ -26,7 +26,6 @@ namespace MidraDevice
             foreach (var (path, value) in JsonNode.Parse(File.ReadAllText(stateFile)).AsObject())
                 values[path] = value?.DeepClone();
             listener = new TcpListener(IPAddress.Loopback, port);
-            listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
         }
 
         public void Start()
@@ -50,7 +49,11 @@ namespace MidraDevice
         {
             listener.Stop();
             lock (clients)
-                connections.ForEach(c => c.Dispose());
+                foreach (TcpClient connection in connections)
+                {
+                    connection.LingerState = new LingerOption(true, 0);
+                    connection.Dispose();
+                }
         }
 
         void Accept()

@@ -723,5 +723,13 @@ namespace UserModule_MIDRA_AUDIO_V1_2
             
         }
         
+        public UserModuleClass_MIDRA_AUDIO_V1_2 ( string InstanceName, string ReferenceID, Crestron.Logos.SplusObjects.CrestronStringEncoding nEncodingType ) : base( InstanceName, ReferenceID, nEncodingType ) {}
+        
+        [SplusStructAttribute(-1, true, false)]
+        public class SplusNVRAM : SplusStructureBase
+        {
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+        }
+        
     }
 }
