@@ -64,6 +64,49 @@ namespace Tests
             }
         }
 
+        /// <summary>Waits until the device has received a replace of the path with the value (JSON).</summary>
+        public void ExpectSent(string path, string value, double seconds = 5)
+        {
+            string wanted = JsonNode.Parse(value).ToJsonString();
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (Sent(path).All(v => v != wanted))
+            {
+                if (DateTime.UtcNow > end)
+                    Assert.Contains(wanted, Sent(path));
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>The values of the replaces of a path the device has received, as JSON.</summary>
+        public List<string> Sent(string path)
+        {
+            var values = new List<string>();
+            foreach (string line in Received)
+            {
+                try
+                {
+                    JsonNode message = JsonNode.Parse(line);
+                    if ((string)message["op"] == "replace" && (string)message["path"] == path)
+                        values.Add(message["value"]?.ToJsonString() ?? "null");
+                }
+                catch (Exception e) when (e is System.Text.Json.JsonException || e is InvalidOperationException) { }
+            }
+            return values;
+        }
+
+        /// <summary>Waits until the device has received the path's get the times given.</summary>
+        public void ExpectGets(string path, int times, double seconds = 10)
+        {
+            string get = "{\"op\":\"get\",\"path\":" + System.Text.Json.JsonSerializer.Serialize(path) + "}";
+            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
+            while (Received.Count(m => m == get) < times)
+            {
+                if (DateTime.UtcNow > end)
+                    Assert.Fail("the device received " + get + " fewer than " + times + " times");
+                Thread.Sleep(10);
+            }
+        }
+
         public void Dispose()
         {
             if (hasMain)

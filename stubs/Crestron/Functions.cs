@@ -51,6 +51,8 @@ namespace Crestron.Logos.SplusLibrary
 
         public static string ToString(object value) { return value?.ToString() ?? ""; }
 
+        public static ushort LowWord(uint value) { return (ushort)(value & 0xFFFF); }
+
         public static void Delay(int hundredths) { Thread.Sleep(hundredths * 10); }
 
         public static int GetLastModifiedArrayIndex(SignalEventArgs args) { return args.ArrayIndex; }

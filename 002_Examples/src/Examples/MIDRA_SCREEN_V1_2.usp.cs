@@ -2,11 +2,6 @@ using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using SSMono.Timers;
-using SSMono.IO;
-using SSMono.Text;
-using SSMono.Text.RegularExpressions;
-using SSMono.Globalization;
 
 namespace UserModule_MIDRA_SCREEN_V1_2
 {
@@ -15,10 +10,6 @@ namespace UserModule_MIDRA_SCREEN_V1_2
         
         
         
-        CrestronString PREVIEWPOSITION;
-        CrestronString PROGRAMPOSITION;
-        private STPOSDIM FOREGROUND;
-        private STPOSDIM [] POSDIMLIST;
         uint MAX_LAYERS_NUM = 0;
         uint ID = 0;
         uint INDEX = 0;
@@ -39,155 +30,6 @@ namespace UserModule_MIDRA_SCREEN_V1_2
         ushort AUDIOPENDING = 0;
         uint CRASH = 0;
         CrestronString CONNECTEDPANEL;
-        private void FULLUPDATE ( SplusExecutionContext __context__ ) 
-            { 
-            ushort COUNT = 0;
-            
-            
-            __context__.SourceCodeLine = 570;
-            Functions.Pulse ( 1, REFRESHINFOS ) ; 
-            __context__.SourceCodeLine = 571;
-            ushort __FN_FORSTART_VAL__1 = (ushort) (1);
-            ushort __FN_FOREND_VAL__1 = (ushort)((MAX_LAYERS_NUM + 1));
-            for ( COUNT  = __FN_FORSTART_VAL__1; (__FN_FORSTART_VAL__1 > 0)  ? ( (COUNT  >= __FN_FORSTART_VAL__1) && (COUNT  <= __FN_FOREND_VAL__1) ) : ( (COUNT  <= __FN_FORSTART_VAL__1) && (COUNT  >= __FN_FOREND_VAL__1) ) ; COUNT  += (ushort)(__FN_FORSTART_VAL__1>0 ? 1 : -1) )
-                { 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ENABLEPREVBORDER_CMD[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ENABLEPROGBORDER_CMD[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, SET_FG[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, SET_BG[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, SET_PREVIEW_VIS[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, SET_PROGRAM_VIS[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, SET_PREVIEW_POS[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, SET_PROGRAM_POS[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ENABLE_AUDIO[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ENABLE_PREVIEW_AUDIO[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ENABLE_PROGRAM_AUDIO[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_TEXT[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_FONT_SIZE[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_FONT_BOLD[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_FONT_ITALIC[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_FONT_UNDERLINE[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_BOTTOM_MARGIN[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_HORIZONTAL_MARGIN[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_HORIZONTAL_MARGIN[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_HORIZONTAL_MARGIN[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 571;
-                Functions.Pulse ( 1, ASSIGN_SCREEN_LABEL_HORIZONTAL_MARGIN[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 576;
-                Functions.ProcessLogic ( ) ; 
-                } 
-            
-            __context__.SourceCodeLine = 579;
-            Functions.Pulse ( 1, SEND_ERROR ) ; 
-            __context__.SourceCodeLine = 580;
-            Functions.Pulse ( 1, SEND_AUDIO_MODE_SELECTED ) ; 
-            
-            }
-            
-        object LAYER_COUNT_TIMER_CallbackFn( object stateInfo )
-        
-            {
-            SplusExecutionContext __context__ = SplusFunctionMainStartCode();
-            
-            
-            try
-            {
-                Wait __LocalWait__ = (Wait)stateInfo;
-                __context__ = __LocalWait__.SourceContext;
-                
-                
-                __context__.SourceCodeLine = 584;
-                CREATE_EMPTY_LAYERS (  __context__  ) ; 
-                __context__.SourceCodeLine = 585;
-                __SPLS_TMPVAR__WAITLABEL_6___Callback ( __LocalWait__) ; 
-                
-            
-            }
-            catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(); }
-            return this;
-            
-        }
-        
-    
-    object __SPLS_TMPVAR__WAITLABEL_6___CallbackFn( object stateInfo )
-    
-        {
-        SplusExecutionContext __context__ = SplusFunctionMainStartCode();
-        
-        
-        try
-        {
-            Wait __LocalWait__ = (Wait)stateInfo;
-            __context__ = __LocalWait__.SourceContext;
-            ushort COUNT = 0;
-            
-            
-            __context__.SourceCodeLine = 585;
-            ushort __FN_FORSTART_VAL__1 = (ushort) (1);
-            ushort __FN_FOREND_VAL__1 = (ushort)((MAX_LAYERS_NUM + 1));
-            for ( COUNT  = __FN_FORSTART_VAL__1; (__FN_FORSTART_VAL__1 > 0)  ? ( (COUNT  >= __FN_FORSTART_VAL__1) && (COUNT  <= __FN_FOREND_VAL__1) ) : ( (COUNT  <= __FN_FORSTART_VAL__1) && (COUNT  >= __FN_FOREND_VAL__1) ) ; COUNT  += (ushort)(__FN_FORSTART_VAL__1>0 ? 1 : -1) )
-                { 
-                __context__.SourceCodeLine = 585;
-                Functions.Pulse ( 1, SCREEN_LAYER_ACTIVE_FB[ COUNT ] ) ; 
-                __context__.SourceCodeLine = 585;
-                Functions.ProcessLogic ( ) ; 
-                } 
-            
-            __context__.SourceCodeLine = 589;
-            Functions.Pulse ( 1, SEND_ERROR ) ; 
-            
-        
-        }
-        catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler(); }
-        return this;
-        
-    }
-    
-object CHECK_LAYER_POS_TIMER_CallbackFn( object stateInfo )
-
-    {
-    SplusExecutionContext __context__ = SplusFunctionMainStartCode();
-    
-    
-    try
-    {
-        Wait __LocalWait__ = (Wait)stateInfo;
-        __context__ = __LocalWait__.SourceContext;
-        
-        
-        __context__.SourceCodeLine = 594;
-        Functions.Pulse ( 1, SEND_ERROR ) ; 
-        
-    
-    }
-    catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(); }
-    return this;
-    
-}
-
 public override void LogosSplusInitialize()
 {
     _SplusNVRAM = new SplusNVRAM( this );
@@ -624,98 +466,6 @@ public override void LogosSplusInitialize()
     
 }
 
-public override object FunctionMain (  object __obj__ ) 
-    { 
-    try
-    {
-        SplusExecutionContext __context__ = SplusFunctionMainStartCode();
-        __context__.SourceCodeLine = 455;
-        MAX_LAYERS_NUM = (uint)( 8) ; 
-        __context__.SourceCodeLine = 456;
-        ID = (uint)( 0) ; 
-        __context__.SourceCodeLine = 457;
-        INDEX = (uint)( 0) ; 
-        __context__.SourceCodeLine = 458;
-        GETBGSOURCE = (uint)( 0) ; 
-        __context__.SourceCodeLine = 459;
-        LASTSELECTEDIMGINDEX = (uint)( 0) ; 
-        __context__.SourceCodeLine = 461;
-        LASTSELECTEDFGINDEX = (uint)( 0) ; 
-        __context__.SourceCodeLine = 463;
-        SCREENISAVAILABLE = (uint)( 0) ; 
-        __context__.SourceCodeLine = 464;
-        TOPLINEENABLED = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 465;
-        BOTTOMLINEENABLED = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 466;
-        LEFTLINEENABLED = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 467;
-        RIGHTLINEENABLED = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 469;
-        ENABLETOGGLEMODE = (uint)( 0) ; 
-        __context__.SourceCodeLine = 470;
-        TAKING = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 471;
-        CUTTING = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 473;
-        PREVCHANGING = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 474;
-        PROGCHANGING = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 475;
-        UPDATINGAUDIO = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 476;
-        AUDIOPENDING = (ushort)( 0) ; 
-        __context__.SourceCodeLine = 478;
-        CRASH = (uint)( 0) ; 
-        }
-        catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler(); }
-        return __obj__;
-        }
-        
-        
-    public class STPOSDIM : SplusStructureAdapter
-    {
-            
-        #pragma warning disable 414
-            private static int __SPLS_TMPVAR__TMPOFFSET__ = default( int );
-            private static int __SPLS_TMPVAR__TMP__SIZE__ = default( int );
-        #pragma warning restore 414
-            
-        [SplusStructAttribute(0, false, false)]
-        public ushort SOURCE = 0;
-        
-        [SplusStructAttribute(1, false, false)]
-        public ushort POSLEFT = 0;
-        
-        [SplusStructAttribute(2, false, false)]
-        public ushort POSTOP = 0;
-        
-        [SplusStructAttribute(3, false, false)]
-        public ushort WIDTH = 0;
-        
-        [SplusStructAttribute(4, false, false)]
-        public ushort HEIGHT = 0;
-        
-        [SplusStructAttribute(5, false, false)]
-        public ushort ENABLED = 0;
-        
-        [SplusStructAttribute(6, false, false)]
-        public ushort VISIBLE = 0;
-        
-        [SplusStructAttribute(7, false, false)]
-        public ushort AUDIOENABLED = 0;
-        
-        [SplusStructAttribute(8, false, false)]
-        public ushort INDEX = 0;
-        
-        
-        public STPOSDIM( SplusObject __caller__, bool bIsStructBufferPassedToFunc ) : base( __caller__, bIsStructBufferPassedToFunc ) 
-            { 
-            }
-            
-        } 
-        
     public override void Dispose()
     {
         CONNECTEDPANEL  = null;
@@ -724,21 +474,6 @@ public override object FunctionMain (  object __obj__ )
     
     
     }
-    
-    [SplusStructAttribute(-1, true, false)]
-    
-    public class SplusNVRAM : SplusVariableIndexNVRAM
-    {
-        public SplusNVRAM( SplusObject caller ) : base( caller )
-        {
-        }
-        
-        public override void PopulateCustomAttributeList( bool UseDelayTimers )
-        {
-        }
-    }
-    
-    SplusNVRAM _SplusNVRAM = null;
     
 }
 

@@ -471,7 +471,7 @@ private object PRGWIDTH_CMD_OnChange_7 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 1355;
             SETLAYERWIDTH ( __context__ , PROGRAMPOSITION, (ushort)( INDEX ), (ushort)( PRGWIDTH_CMD[ INDEX ] .UshortValue )) ; 
             __context__.SourceCodeLine = 1356;
-            SETLAYERLEFT ( __context__ , PREVIEWPOSITION, (ushort)( INDEX ), (short)( CENTEREDLEFT )) ; 
+            SETLAYERLEFT ( __context__ , PROGRAMPOSITION, (ushort)( INDEX ), (short)( CENTEREDLEFT )) ; 
             }
         
         else 

@@ -1,13 +1,6 @@
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharpPro;
-using Crestron.SimplSharpPro.CrestronThread;
-using Crestron.SimplSharpPro.Diagnostics;
-using Crestron.SimplSharpPro.DeviceSupport;
-using MidraCore;
-using MidraCore.Drivers;
-using MidraCore.Enums;
 namespace UserModule_MIDRA_SCREEN_V1_2
 {
     public partial class UserModuleClass_MIDRA_SCREEN_V1_2 : SplusObject

@@ -564,7 +564,8 @@ private object IMG_BACKGROUND_CMD_OnChange_31(Object __EventInfo__)
             }
         
         __context__.SourceCodeLine = 1532;
-        SENDTODEVICE (  __context__ , JSONSTRING ) ; 
+        if ( Functions.TestForTrue ( Functions.Length( JSONSTRING ) ) )
+            SENDTODEVICE (  __context__ , JSONSTRING ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
