@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.Reflection;
+using System.Runtime.Loader;
 using Crestron.Logos.SplusObjects;
 
 namespace Example
@@ -10,7 +11,16 @@ namespace Example
     /// </summary>
     public class ProgramLoader
     {
-        static readonly Assembly Modules = Assembly.Load("Program");
+        /// <summary>Each program has its own copy of the modules and of their library, as in its own slot of the processor.</summary>
+        sealed class ProgramSlot : AssemblyLoadContext
+        {
+            protected override Assembly Load(AssemblyName name)
+            {
+                return name.Name == "Program" ? LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "Program.dll")) : null;
+            }
+        }
+
+        readonly Assembly program = new ProgramSlot().LoadFromAssemblyName(new AssemblyName("Program"));
         readonly Dictionary<string, SplusObject> modules = new Dictionary<string, SplusObject>();
 
         /// <summary>Each output set, as "NAME SIGNAL[i] = VALUE".</summary>
@@ -22,7 +32,7 @@ namespace Example
             foreach (string line in programLines.Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith('#')))
             {
                 string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                Type type = Modules.GetTypes().SingleOrDefault(t => t.Name == "UserModuleClass_" + words[1])
+                Type type = program.GetTypes().SingleOrDefault(t => t.Name == "UserModuleClass_" + words[1])
                     ?? throw new ArgumentException("unknown module " + words[1]);
                 var module = (SplusObject)Activator.CreateInstance(type, words[0], words[0], CrestronStringEncoding.eEncodingASCII);
                 module.LogosSplusInitialize();

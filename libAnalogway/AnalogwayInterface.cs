@@ -146,14 +146,10 @@ namespace libAnalogway
             return "{\"op\":\"get\",\"path\":" + JsonSerializer.Serialize(path) + "}";
         }
 
-        /// <summary>Adds a module's register; one added again under the same name replaces it.</summary>
         public static void addFunctionRegister(CallbackRegister reg)
         {
             lock (sync)
-            {
-                registers.RemoveAll(r => r.name == reg.name);
                 registers.Add(reg);
-            }
         }
 
         /// <summary>Lets the device's messages reach the modules' templates, then says so through onReady.</summary>

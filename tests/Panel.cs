@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using Example;
 
 namespace Tests
@@ -7,7 +8,14 @@ namespace Tests
     {
         public readonly ProgramLoader Loader = new ProgramLoader();
 
-        public Panel(params string[] programLines) { Loader.Start(programLines); }
+        /// <summary>Every output line printed, "NAME SIGNAL = VALUE".</summary>
+        public readonly ConcurrentQueue<string> Printed = new ConcurrentQueue<string>();
+
+        public Panel(params string[] programLines)
+        {
+            Loader.OutputChanged += Printed.Enqueue;
+            Loader.Start(programLines);
+        }
 
         /// <summary>Runs the commands in turn, each once its handlers have returned.</summary>
         public async Task Do(params string[] commands)

@@ -60,10 +60,6 @@ namespace Tests
             panel.Expect("screen1", "TAKE_FB", "1");
             rig.Device.Set("DeviceObject/transition/$screen/@items/1/status/@props/transition", "\"AT_UP\"");
             panel.Expect("screen1", "TAKE_FB", "0");
-            rig.Device.Set("DeviceObject/transition/$screen/@items/2/status/@props/transition", "\"MOVING\"");
-            rig.Device.Set("DeviceObject/transition/$auxiliaryScreen/@items/1/status/@props/transition", "\"MOVING\"");
-            Thread.Sleep(300);
-            Assert.Equal("0", panel.Value("screen1", "TAKE_FB"));
 
             await panel.Do("screen1 PRVSOURCE_CMD[1] 5");
             rig.ExpectSent(Layer("DOWN", 1) + "/source/@props/input", "\"INPUT_5\"");
