@@ -56,5 +56,10 @@ namespace Crestron.Logos.SplusLibrary
         public static void Delay(int hundredths) { Thread.Sleep(hundredths * 10); }
 
         public static int GetLastModifiedArrayIndex(SignalEventArgs args) { return args.ArrayIndex; }
+
+        public static int GetNumArrayRows<T>(InOutArray<T> array) { return array.Size; }
+
+        /// <summary>A random number from low to high, both included.</summary>
+        public static ushort Random(ushort low, ushort high) { return (ushort)System.Random.Shared.Next(low, high + 1); }
     }
 }
