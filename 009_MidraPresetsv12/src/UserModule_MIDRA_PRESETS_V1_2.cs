@@ -232,7 +232,7 @@ namespace UserModule_MIDRA_PRESETS_V1_2
                 __context__.SourceCodeLine = 218;
                 SCREENINDEX = (ushort) ( Functions.Atoi( RESP.dataElts[ 0 ] ) ) ; 
                 __context__.SourceCodeLine = 219;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (0 == SCREENINDEX) && Functions.BoolToInt ( SCREENINDEX > 50 ))  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (0 == SCREENINDEX) || Functions.BoolToInt ( SCREENINDEX > 50 ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 220;
                     return;
@@ -1310,7 +1310,7 @@ object MASTERPREVPRESET_CMD_OnChange_7 ( Object __EventInfo__ )
         if ( Functions.TestForTrue  ( SAVINGMODE_FB.Value)  ) 
             { 
             __context__.SourceCodeLine = 654;
-            LOCSTR  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":SAVE_FROM_PRW}"  ) ; 
+            LOCSTR  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":\"SAVE_FROM_PRW\"}"  ) ; 
             __context__.SourceCodeLine = 655;
             SENDTODEVICE (  __context__ , LOCSTR ) ; 
             __context__.SourceCodeLine = 656;
@@ -1352,7 +1352,7 @@ object MASTERPRGPRESET_CMD_OnChange_8 ( Object __EventInfo__ )
         if ( Functions.TestForTrue  ( SAVINGMODE_FB.Value)  ) 
             { 
             __context__.SourceCodeLine = 673;
-            LOCSTR  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":SAVE_FROM_PRG}"  ) ; 
+            LOCSTR  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":\"SAVE_FROM_PRG\"}"  ) ; 
             __context__.SourceCodeLine = 674;
             SENDTODEVICE (  __context__ , LOCSTR ) ; 
             __context__.SourceCodeLine = 675;

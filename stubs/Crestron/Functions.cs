@@ -11,7 +11,9 @@ namespace Crestron.Logos.SplusLibrary
         public static bool TestForTrue(int value) { return value != 0; }
         public static bool TestForTrue(bool value) { return value; }
 
-        public static int BoolToInt(bool value) { return value ? 1 : 0; }
+        public static SplusBoolean BoolToInt(bool value) { return new SplusBoolean(value ? 1 : 0); }
+
+        public static int Min(int a, int b) { return Math.Min(a, b); }
 
         public static int Not(int value) { return value == 0 ? 1 : 0; }
 
@@ -61,5 +63,17 @@ namespace Crestron.Logos.SplusLibrary
 
         /// <summary>A random number from low to high, both included.</summary>
         public static ushort Random(ushort low, ushort high) { return (ushort)System.Random.Shared.Next(low, high + 1); }
+    }
+
+    /// <summary>BoolToInt's 1 or 0, which module code also joins with || and &amp;&amp;.</summary>
+    public readonly struct SplusBoolean
+    {
+        readonly int value;
+        public SplusBoolean(int value) { this.value = value; }
+        public static implicit operator int(SplusBoolean b) { return b.value; }
+        public static bool operator true(SplusBoolean b) { return b.value != 0; }
+        public static bool operator false(SplusBoolean b) { return b.value == 0; }
+        public static SplusBoolean operator |(SplusBoolean a, SplusBoolean b) { return new SplusBoolean(a.value != 0 || b.value != 0 ? 1 : 0); }
+        public static SplusBoolean operator &(SplusBoolean a, SplusBoolean b) { return new SplusBoolean(a.value != 0 && b.value != 0 ? 1 : 0); }
     }
 }

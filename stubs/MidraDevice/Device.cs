@@ -1,7 +1,7 @@
 // Stand-in for the Analog Way Midra processor: a TCP server on 127.0.0.1 keeping a tree of values, one
 // JSON message a line each way. A get answers the stored value (a get of .../@props answers the object of
-// the leaves under it); a replace stores the value and announces it to every client; an unknown path or a
-// message that is not JSON gets an error. It has no other device logic.
+// the leaves under it) and a get of an unknown path gets an error; a replace stores the value and
+// announces it to every client; a message that is not JSON gets an error. It has no other device logic.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -80,7 +80,7 @@ namespace MidraDevice
         {
             try
             {
-                using var reader = new StreamReader(client.GetStream(), Encoding.UTF8);
+                var reader = new StreamReader(client.GetStream(), Encoding.UTF8);
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
@@ -90,6 +90,7 @@ namespace MidraDevice
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
             lock (clients)
             {
                 clients.Remove(writer);
@@ -119,12 +120,10 @@ namespace MidraDevice
                 JsonNode stored = Get(path);
                 Write(writer, stored == null ? Error(path, "unknown path") : Message(path, stored));
             }
-            else if (op == "replace")
+            else if (op == "replace" && path != null)
             {
-                if (!Replace(path, value))
-                    Write(writer, Error(path, "unknown path"));
-                else
-                    Announce(path, value);
+                Replace(path, value);
+                Announce(path, value);
             }
             else
                 Write(writer, Error(path, "unknown operation " + op));
@@ -143,21 +142,18 @@ namespace MidraDevice
             }
         }
 
-        /// <summary>Stores a leaf, or each member of an object written to an @props node; false for an unknown path.</summary>
-        bool Replace(string path, JsonNode value)
+        /// <summary>Stores a leaf, or each member of an object written to an @props node.</summary>
+        void Replace(string path, JsonNode value)
         {
             lock (values)
             {
-                if (path != null && values.ContainsKey(path))
-                    values[path] = value;
-                else if (value is JsonObject members && Leaves(path).Any())
+                if (value is JsonObject members && path.EndsWith("/@props"))
                 {
                     foreach (var (key, member) in members)
                         values[path + "/" + key] = member?.DeepClone();
                 }
                 else
-                    return false;
-                return true;
+                    values[path] = value;
             }
         }
 

@@ -4,8 +4,6 @@ using Crestron.Logos.SplusLibrary;
 
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharp.CrestronIO;
-using Crestron.SimplSharp.CrestronSockets;
 
 namespace UserModule_MIDRA_MULTIVIEWER_V1_2
 {
