@@ -82,6 +82,19 @@ namespace Tests
         }
 
         [Fact]
+        public async Task AModuleMessageIsShownThenClearedAfterNineSeconds()
+        {
+            using var rig = new DeviceRig(Main, "audio MIDRA_AUDIO_V1_2");
+            await rig.Connect();
+            var panel = rig.Panel;
+            await panel.Do("audio VIDEO_OUT_3_ROUTE_CMD 105");
+            panel.Expect("main", "MESSAGE", "Audio source not handled. please select a valid audio source.");
+            Thread.Sleep(8000);
+            Assert.Equal("Audio source not handled. please select a valid audio source.", panel.Value("main", "MESSAGE"));
+            panel.Expect("main", "MESSAGE", "", 2);
+        }
+
+        [Fact]
         public async Task AFailedConnectionIsShownAndRetriedEveryTenSeconds()
         {
             using var rig = new DeviceRig(Main);
