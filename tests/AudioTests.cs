@@ -15,8 +15,6 @@ namespace Tests
             return rig;
         }
 
-        static string Replace(string path, string value) { return "{\"op\":\"replace\",\"path\":\"" + path + "\", \"value\":" + value + "}"; }
-
         [Fact]
         public async Task RefreshShowsAvailabilityPresenceMutesRoutesAndModes()
         {
@@ -44,11 +42,11 @@ namespace Tests
             using var rig = await Connected();
             await rig.Panel.Do("audio IN3_SDI_EMBEDDED_MUTE_CMD 1");
             for (int channel = 1; channel <= 8; channel++)
-                rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$input/@items/IN3_SDI_EMBEDDED/$channel/@items/" + channel + "/control/@props/mute\",\"value\":true}");
+                rig.ExpectSent("DeviceObject/audio/$input/@items/IN3_SDI_EMBEDDED/$channel/@items/" + channel + "/control/@props/mute", "true");
             rig.Panel.Expect("audio", "IN3_SDI_EMBEDDED_MUTED_FB", "1");
 
             await rig.Panel.Do("audio IN3_SDI_EMBEDDED_UNMUTE_CMD 1");
-            rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$input/@items/IN3_SDI_EMBEDDED/$channel/@items/8/control/@props/mute\",\"value\":false}");
+            rig.ExpectSent("DeviceObject/audio/$input/@items/IN3_SDI_EMBEDDED/$channel/@items/8/control/@props/mute", "false");
             rig.Panel.Expect("audio", "IN3_SDI_EMBEDDED_MUTED_FB", "0");
         }
 
@@ -58,7 +56,7 @@ namespace Tests
             using var rig = await Connected();
             await rig.Panel.Do("audio ANALOG_2_MUTE_CMD 1");
             for (int channel = 1; channel <= 8; channel++)
-                rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$output/@items/ANALOG_2/$channel/@items/" + channel + "/control/@props/mute\",\"value\":true}");
+                rig.ExpectSent("DeviceObject/audio/$output/@items/ANALOG_2/$channel/@items/" + channel + "/control/@props/mute", "true");
             rig.Panel.Expect("audio", "ANALOG_2_MUTED_FB", "1");
             Assert.Equal("0", rig.Panel.Value("audio", "ANALOG_1_MUTED_FB"));
 
@@ -71,12 +69,12 @@ namespace Tests
         {
             using var rig = await Connected();
             await rig.Panel.Do("audio VIDEO_OUT_2_MODE_AUTO_CMD 1");
-            rig.ExpectReceived(Replace("DeviceObject/$output/@items/2/audio/control/@props/mode", "\"AUTO\""));
+            rig.ExpectSent("DeviceObject/$output/@items/2/audio/control/@props/mode", "\"AUTO\"");
             rig.Panel.Expect("audio", "VIDEO_OUT_2_MODE_AUTO_FB", "1");
             Assert.Equal("0", rig.Panel.Value("audio", "VIDEO_OUT_2_MODE_DIRECTROUTING_FB"));
 
             await rig.Panel.Do("audio VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_CMD 1");
-            rig.ExpectReceived(Replace("DeviceObject/$output/@items/MTVW/audio/control/@props/mode", "\"DIRECT_ROUTING\""));
+            rig.ExpectSent("DeviceObject/$output/@items/MTVW/audio/control/@props/mode", "\"DIRECT_ROUTING\"");
             rig.Panel.Expect("audio", "VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB", "1");
             Assert.Equal("0", rig.Panel.Value("audio", "VIDEO_MULTIVIEWER_MODE_AUTO_FB"));
         }
@@ -86,8 +84,8 @@ namespace Tests
         {
             using var rig = await Connected();
             await rig.Panel.Do("audio VIDEO_OUT_2_ROUTE_CMD 102", "audio VIDEO_MULTIVIEWER_ROUTE_CMD 7");
-            rig.ExpectReceived(Replace("DeviceObject/$output/@items/2/audio/control/directRouting/@props/source", "\"IN_DANTE_CH9_16\""));
-            rig.ExpectReceived(Replace("DeviceObject/$output/@items/MTVW/audio/control/directRouting/@props/source", "\"IN7\""));
+            rig.ExpectSent("DeviceObject/$output/@items/2/audio/control/directRouting/@props/source", "\"IN_DANTE_CH9_16\"");
+            rig.ExpectSent("DeviceObject/$output/@items/MTVW/audio/control/directRouting/@props/source", "\"IN7\"");
 
             rig.Device.Set("DeviceObject/audio/$output/@items/VIDEO_OUT_2/status/@props/source", "\"IN_DANTE_CH9_16\"");
             rig.Panel.Expect("audio", "VIDEO_OUT_2_ROUTE_FB", "102");
@@ -103,12 +101,12 @@ namespace Tests
         {
             using var rig = await Connected();
             await rig.Panel.Do("audio LINEOUT_AUDIO_CMD[2] 201");
-            rig.ExpectReceived(Replace("DeviceObject/audio/$lineOut/@items/2/control/@props/mode", "\"DIRECT_ROUTING\""));
-            rig.ExpectReceived(Replace("DeviceObject/audio/$lineOut/@items/2/control/directRouting/@props/source", "\"IN_ANALOG_1\""));
+            rig.ExpectSent("DeviceObject/audio/$lineOut/@items/2/control/@props/mode", "\"DIRECT_ROUTING\"");
+            rig.ExpectSent("DeviceObject/audio/$lineOut/@items/2/control/directRouting/@props/source", "\"IN_ANALOG_1\"");
 
             await rig.Panel.Do("audio DANTE_AUDIOGROUP_CMD[2] 1003");
-            rig.ExpectReceived(Replace("DeviceObject/audio/dante/$outputGroup/@items/2/control/@props/mode", "\"FOLLOW_LIVE_LAYER_CONTENT\""));
-            rig.ExpectReceived(Replace("DeviceObject/audio/dante/$outputGroup/@items/2/control/followLiveLayer/@props/layer", "\"3\""));
+            rig.ExpectSent("DeviceObject/audio/dante/$outputGroup/@items/2/control/@props/mode", "\"FOLLOW_LIVE_LAYER_CONTENT\"");
+            rig.ExpectSent("DeviceObject/audio/dante/$outputGroup/@items/2/control/followLiveLayer/@props/layer", "\"3\"");
             var order = rig.Received.ToList();
             Assert.True(order.FindIndex(m => m.Contains("dante/$outputGroup/@items/2/control/@props/mode")) < order.FindIndex(m => m.Contains("followLiveLayer")));
         }
@@ -122,7 +120,7 @@ namespace Tests
         {
             using var rig = await Connected();
             await rig.Panel.Do("audio VIDEO_OUT_3_ROUTE_CMD " + code);
-            rig.ExpectReceived(Replace("DeviceObject/$output/@items/3/audio/control/directRouting/@props/source", "\"" + name + "\""));
+            rig.ExpectSent("DeviceObject/$output/@items/3/audio/control/directRouting/@props/source", "\"" + name + "\"");
         }
 
         [Fact]

@@ -52,18 +52,6 @@ namespace Tests
             Panel.Expect("main", "DEVICEREADY", "1");
         }
 
-        /// <summary>Waits until the device has received the message.</summary>
-        public void ExpectReceived(string message, double seconds = 5)
-        {
-            DateTime end = DateTime.UtcNow.AddSeconds(seconds);
-            while (!Received.Contains(message))
-            {
-                if (DateTime.UtcNow > end)
-                    Assert.Contains(message, Received);
-                Thread.Sleep(10);
-            }
-        }
-
         /// <summary>Waits until the device has received a replace of the path with the value (JSON).</summary>
         public void ExpectSent(string path, string value, double seconds = 5)
         {

@@ -56,10 +56,10 @@ namespace Tests
             panel.Expect("main", "DEVICEISON", "1");
 
             await panel.Do("main SHUTDOWN 1", "main WAKEUP 1", "main REBOOT 1");
-            rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/system/shutdown/standby/control/@props/xRequest\",\"value\":\"STANDBY\"}");
-            rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/system/shutdown/standby/control/@props/xRequest\",\"value\":\"WAKE_UP\"}");
-            rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/system/shutdown/@props/xReboot\", \"value\":false}");
-            rig.ExpectReceived("{\"op\":\"replace\",\"path\":\"DeviceObject/system/shutdown/@props/xReboot\", \"value\":true}");
+            rig.ExpectSent("DeviceObject/system/shutdown/standby/control/@props/xRequest", "\"STANDBY\"");
+            rig.ExpectSent("DeviceObject/system/shutdown/standby/control/@props/xRequest", "\"WAKE_UP\"");
+            rig.ExpectSent("DeviceObject/system/shutdown/@props/xReboot", "false");
+            rig.ExpectSent("DeviceObject/system/shutdown/@props/xReboot", "true");
             var order = rig.Received.ToList();
             Assert.True(order.FindIndex(m => m.Contains("\"value\":false")) < order.FindIndex(m => m.Contains("\"value\":true")));
 

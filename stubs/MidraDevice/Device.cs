@@ -117,8 +117,7 @@ namespace MidraDevice
             }
             if (op == "get")
             {
-                JsonNode stored = Get(path);
-                Write(writer, stored == null ? Error(path, "unknown path") : Message(path, stored));
+                Write(writer, TryGet(path, out JsonNode stored) ? Message(path, stored) : Error(path, "unknown path"));
             }
             else if (op == "replace" && path != null)
             {
@@ -129,16 +128,20 @@ namespace MidraDevice
                 Write(writer, Error(path, "unknown operation " + op));
         }
 
-        JsonNode Get(string path)
+        bool TryGet(string path, out JsonNode stored)
         {
             lock (values)
             {
                 if (path != null && values.TryGetValue(path, out JsonNode leaf))
-                    return leaf?.DeepClone() ?? JsonValue.Create((string)null);
+                {
+                    stored = leaf?.DeepClone();
+                    return true;
+                }
                 var props = new JsonObject();
                 foreach (var (key, value) in Leaves(path))
                     props[key] = value?.DeepClone();
-                return props.Count > 0 ? props : null;
+                stored = props;
+                return props.Count > 0;
             }
         }
 
