@@ -77,6 +77,10 @@ namespace Tests
             rig.ExpectSent("DeviceObject/$output/@items/MTVW/audio/control/@props/mode", "\"DIRECT_ROUTING\"");
             rig.Panel.Expect("audio", "VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB", "1");
             Assert.Equal("0", rig.Panel.Value("audio", "VIDEO_MULTIVIEWER_MODE_AUTO_FB"));
+
+            rig.Device.Set("DeviceObject/$output/@items/3/audio/control/@props/mode", "\"OFF\"");
+            rig.Panel.Expect("audio", "VIDEO_OUT_3_MODE_DIRECTROUTING_FB", "0");
+            Assert.Equal("1", rig.Panel.Value("audio", "VIDEO_OUT_2_MODE_AUTO_FB"));
         }
 
         [Fact]

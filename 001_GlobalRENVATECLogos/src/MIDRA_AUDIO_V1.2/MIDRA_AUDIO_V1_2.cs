@@ -109,27 +109,44 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     }
                     else 
                     {
-                        __context__.SourceCodeLine = 668;
-                        VIDEO_MULTIVIEWER_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
-                        __context__.SourceCodeLine = 669;
-                        VIDEO_OUT_1_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_OUT_1_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
-                        __context__.SourceCodeLine = 670;
-                        VIDEO_OUT_2_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_OUT_2_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
-                        __context__.SourceCodeLine = 671;
-                        VIDEO_OUT_3_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_OUT_3_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
-                        __context__.SourceCodeLine = 672;
-                        VIDEO_OUT_4_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_OUT_4_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
-                        __context__.SourceCodeLine = 673;
-                        VIDEO_OUT_5_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_OUT_5_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
-                        __context__.SourceCodeLine = 674;
-                        VIDEO_OUT_6_MODE_AUTO_FB.Value = (ushort)(0);
-                        VIDEO_OUT_6_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                        switch (IDX)
+                        {
+                            case (int)0:
+                                __context__.SourceCodeLine = 668;
+                                VIDEO_MULTIVIEWER_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                            case (int)1:
+                                __context__.SourceCodeLine = 669;
+                                VIDEO_OUT_1_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_OUT_1_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                            case (int)2:
+                                __context__.SourceCodeLine = 670;
+                                VIDEO_OUT_2_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_OUT_2_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                            case (int)3:
+                                __context__.SourceCodeLine = 671;
+                                VIDEO_OUT_3_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_OUT_3_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                            case (int)4:
+                                __context__.SourceCodeLine = 672;
+                                VIDEO_OUT_4_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_OUT_4_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                            case (int)5:
+                                __context__.SourceCodeLine = 673;
+                                VIDEO_OUT_5_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_OUT_5_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                            case (int)6:
+                                __context__.SourceCodeLine = 674;
+                                VIDEO_OUT_6_MODE_AUTO_FB.Value = (ushort)(0);
+                                VIDEO_OUT_6_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
+                                break;
+                        } 
                         
                     }
                     
