@@ -81,6 +81,10 @@ namespace Tests
             rig.ExpectSent(Preset + "bank/control/save/$screen/@items/2/$preset/@items/PROGRAM/$slot/@items/7/@props/xRequest", "true");
             Assert.Equal("0", panel.Value("presets", "SAVINGMODE_FB"));
             Assert.Empty(rig.Sent(Load("bank", 7, "$screen", 2, "PROGRAM")));
+
+            await panel.Do("presets SAVEPRESET_CMD 0", "presets SAVEPRESET_CMD 1", "presets SCREENPRGPRESET_CMD[2] 0", "presets SCREENPRGPRESET_CMD[2] 6");
+            rig.ExpectSent(Load("bank", 6, "$screen", 2, "PROGRAM"), "true");
+            Assert.Empty(rig.Sent(Preset + "bank/control/save/$screen/@items/2/$preset/@items/PROGRAM/$slot/@items/0/@props/xRequest"));
         }
 
         [Fact]
@@ -95,6 +99,10 @@ namespace Tests
             await panel.Do("presets SAVEPRESET_CMD 1", "presets MASTERPRGPRESET_CMD[1] 4");
             rig.ExpectSent(Preset + "masterBank/control/save/@props/mode", "\"SAVE_FROM_PRG\"");
             rig.ExpectSent(Preset + "masterBank/control/save/$slot/@items/4/@props/xRequest", "true");
+            Assert.Equal("0", panel.Value("presets", "SAVINGMODE_FB"));
+            await panel.Do("presets SAVEPRESET_CMD 0", "presets SAVEPRESET_CMD 1", "presets MASTERPREVPRESET_CMD[1] 5");
+            rig.ExpectSent(Preset + "masterBank/control/save/@props/mode", "\"SAVE_FROM_PRW\"");
+            Assert.Equal("0", panel.Value("presets", "SAVINGMODE_FB"));
             Thread.Sleep(200);
             Assert.DoesNotContain(panel.Printed, line => line.Contains("ANALOGWAY-ERROR"));
         }
@@ -123,8 +131,10 @@ namespace Tests
             panel.Expect("presets", "AUXPRESETLABEL_FB[2]", "Aux extra");
             Assert.Equal("0", panel.Value("presets", "SCREENPRESETAVAILABLE_FB[1]"));
 
-            await panel.Do("presets SCREENPREVPRESET_CMD[1] 5");
+            await panel.Do("presets SCREENPREVPRESET_CMD[1] 0", "presets SCREENPREVPRESET_CMD[1] 5");
             rig.ExpectSent(Load("bank", 25, "$screen", 1, "PREVIEW"), "true");
+            Assert.Empty(rig.Sent(Load("bank", 20, "$screen", 1, "PREVIEW")));
+            panel.Expect("presets", "SCREENPREVPRESET_FB[1]", "5");
         }
 
         [Fact]

@@ -165,6 +165,8 @@ namespace UserModule_MIDRA_PRESETS_V1_2
                     }
                 
                 __context__.SourceCodeLine = 196;
+                SCREENINDEX = (ushort) ( (SCREENINDEX - SCREENAUXPRESETOFFSET.Value) ) ; 
+                __context__.SourceCodeLine = 196;
                 if ( Functions.TestForTrue  ( ( Functions.Find( "PREVIEW" , RESP.dataElts [ 4 ])   )  ) ) 
                     { 
                     __context__.SourceCodeLine = 198;
@@ -900,7 +902,7 @@ namespace UserModule_MIDRA_PRESETS_V1_2
             
             
             __context__.SourceCodeLine = 492;
-            if ( Functions.TestForTrue  ( Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ))  ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (PRESETINDEX <= SCREENAUXPRESETOFFSET.Value) || Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 494;
                 ERR (  __context__ , "Preset is not available", "") ; 
@@ -934,7 +936,7 @@ namespace UserModule_MIDRA_PRESETS_V1_2
             
             
             __context__.SourceCodeLine = 507;
-            if ( Functions.TestForTrue  ( Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ))  ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (PRESETINDEX <= SCREENAUXPRESETOFFSET.Value) || Functions.BoolToInt ( PRESETINDEX > MAXSCREENPRESET ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 509;
                 ERR (  __context__ , "Preset is not available", "") ; 
@@ -1309,6 +1311,8 @@ object MASTERPREVPRESET_CMD_OnChange_7 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 652;
         if ( Functions.TestForTrue  ( SAVINGMODE_FB.Value)  ) 
             { 
+            __context__.SourceCodeLine = 653;
+            SAVINGMODE_FB.Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 654;
             LOCSTR  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":\"SAVE_FROM_PRW\"}"  ) ; 
             __context__.SourceCodeLine = 655;
@@ -1351,6 +1355,8 @@ object MASTERPRGPRESET_CMD_OnChange_8 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 671;
         if ( Functions.TestForTrue  ( SAVINGMODE_FB.Value)  ) 
             { 
+            __context__.SourceCodeLine = 672;
+            SAVINGMODE_FB.Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 673;
             LOCSTR  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/preset/masterBank/control/save/@props/mode\", \"value\":\"SAVE_FROM_PRG\"}"  ) ; 
             __context__.SourceCodeLine = 674;
