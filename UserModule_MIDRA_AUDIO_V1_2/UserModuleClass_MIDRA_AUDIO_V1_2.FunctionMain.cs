@@ -7,7 +7,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
     {
         public override object FunctionMain (object __obj__)
         {
-            libAnalogway.parser.CallbackRegister callbackRegisterE = new libAnalogway.parser.CallbackRegister();
+            libAnalogway.parser.CallbackRegister CALLBACKREGISTER = new libAnalogway.parser.CallbackRegister();
             try
             {
                 SplusExecutionContext __context__ = SplusFunctionMainStartCode();
@@ -78,57 +78,57 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 __context__.SourceCodeLine = 989;
                 OUTPUTTABLE [ 14 ] .UpdateValue ( "VIDEO_MONITORING" ) ; 
                 __context__.SourceCodeLine = 991;
-                callbackRegisterE.name = ( "AnalogwayAudio" ) . ToString () ; 
+                CALLBACKREGISTER.name = "AnalogwayAudio" ; 
                 __context__.SourceCodeLine = 992;
                 WaitForInitializationComplete ( ) ; 
                 __context__.SourceCodeLine = 995;
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/audio/$input/@items/_?_VAL_!_/status/@props/isAvailable\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/audio/$input/@items/_?_VAL_!_/status/@props/isAvailable\""));
                 __context__.SourceCodeLine = 996;
                 
                 
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(INPUTAVAILABLECALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(INPUTAVAILABLECALLBACK);
                 __context__.SourceCodeLine = 998;
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/audio/$input/@items/_?_VAL_!_/status/@props/isAudioDetected\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/audio/$input/@items/_?_VAL_!_/status/@props/isAudioDetected\""));
                 __context__.SourceCodeLine = 999;
                 
                 
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(INPUTAUDIOPRESENCECALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(INPUTAUDIOPRESENCECALLBACK);
                 __context__.SourceCodeLine = 1001;
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/audio/$input/@items/_?_VAL_!_/$channel/@items/_?_VAL_!_/control/@props/mute\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/audio/$input/@items/_?_VAL_!_/$channel/@items/_?_VAL_!_/control/@props/mute\""));
                 __context__.SourceCodeLine = 1002;
                 
                 
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(INPUTMUTEDCALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(INPUTMUTEDCALLBACK);
                 __context__.SourceCodeLine = 1004;
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/audio/$output/@items/_?_VAL_!_/status/@props/isAvailable\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/audio/$output/@items/_?_VAL_!_/status/@props/isAvailable\""));
                 __context__.SourceCodeLine = 1005;
                 
                 
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTAVAILABLECALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTAVAILABLECALLBACK);
                 __context__.SourceCodeLine = 1007;
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/audio/$output/@items/_?_VAL_!_/$channel/@items/_?_VAL_!_/control/@props/mute\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/audio/$output/@items/_?_VAL_!_/$channel/@items/_?_VAL_!_/control/@props/mute\""));
                 __context__.SourceCodeLine = 1008;
                 
                 
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTMUTEDCALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTMUTEDCALLBACK);
                 __context__.SourceCodeLine = 1032;
                 
                 
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/$output/@items/_?_VAL_!_/audio/control/@props/mode\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/$output/@items/_?_VAL_!_/audio/control/@props/mode\""));
                 __context__.SourceCodeLine = 1033;
                 
                 
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTMODECALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTMODECALLBACK);
                 __context__.SourceCodeLine = 1038;
-                callbackRegisterE.addParserTemplate(("\"DeviceObject/audio/$output/@items/_?_VAL_!_/status/@props/source\""));
+                CALLBACKREGISTER.addParserTemplate(("\"DeviceObject/audio/$output/@items/_?_VAL_!_/status/@props/source\""));
                 __context__.SourceCodeLine = 1039;
-                callbackRegisterE.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTAUTOMODECALLBACK);
+                CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction(OUTPUTAUTOMODECALLBACK);
                 __context__.SourceCodeLine = 1044;
                 
                 
-                callbackRegisterE.retrieveInfoFn = new libAnalogway.parser.CallbackRegister.RetrieveInfosFunction(REFRESHINFOSCALLBACK);
+                CALLBACKREGISTER.retrieveInfoFn = new libAnalogway.parser.CallbackRegister.RetrieveInfosFunction(REFRESHINFOSCALLBACK);
                 __context__.SourceCodeLine = 1045;
-                libAnalogway.AnalogwayInterface.addFunctionRegister( callbackRegisterE) ; 
+                libAnalogway.AnalogwayInterface.addFunctionRegister( CALLBACKREGISTER) ; 
                 
                 
             }

@@ -1,7 +1,5 @@
 namespace UserModule_MIDRA_AUDIO_V1_2
 {
-    using System.Security.Cryptography;
-    using System.Runtime;
     using Crestron.Logos.SplusLibrary;
     using Crestron.Logos.SplusObjects;
     using Crestron.SimplSharp;
@@ -273,8 +271,8 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         { 
         ushort I = 0;
         
-        CrestronString SCOUT;
-        SCOUT  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString CMD;
+        CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 326;
@@ -284,9 +282,9 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1) 
             { 
             __context__.SourceCodeLine = 328;
-            SCOUT .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$input/@items/" + TOMUTE + "/$channel/@items/" + Functions.ItoA (  (int) ( I ) ) + "/control/@props/mute\",\"value\":" + VALUE + "}"  ) ; 
+            CMD .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$input/@items/" + TOMUTE + "/$channel/@items/" + Functions.ItoA (  (int) ( I ) ) + "/control/@props/mute\",\"value\":" + VALUE + "}"  ) ; 
             __context__.SourceCodeLine = 329;
-            SENDTODEVICE (  __context__ , SCOUT) ; 
+            SENDTODEVICE (  __context__ , CMD) ; 
             __context__.SourceCodeLine = 326;
             }
         
@@ -297,8 +295,8 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         { 
         ushort I = 0;
         
-        CrestronString SCOUT;
-        SCOUT  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
+        CrestronString CMD;
+        CMD  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         
         __context__.SourceCodeLine = 337;
@@ -308,9 +306,9 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1) 
             { 
             __context__.SourceCodeLine = 339;
-            SCOUT .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$output/@items/" + TOMUTE + "/$channel/@items/" + Functions.ItoA (  (int) ( I ) ) + "/control/@props/mute\",\"value\":" + VALUE + "}"  ) ; 
+            CMD .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/audio/$output/@items/" + TOMUTE + "/$channel/@items/" + Functions.ItoA (  (int) ( I ) ) + "/control/@props/mute\",\"value\":" + VALUE + "}"  ) ; 
             __context__.SourceCodeLine = 340;
-            SENDTODEVICE (  __context__ , SCOUT) ; 
+            SENDTODEVICE (  __context__ , CMD) ; 
             __context__.SourceCodeLine = 337;
             }
         

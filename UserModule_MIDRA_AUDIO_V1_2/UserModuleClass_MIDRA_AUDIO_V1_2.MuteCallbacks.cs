@@ -11,19 +11,19 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         public void INPUTMUTEDCALLBACK(ResponseStruct RESP)
         {
             
-            ushort _LVALUEUSHORT = 0;
+            ushort VALUE = 0;
             
             try
             {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             
             __context__.SourceCodeLine = 493;
-            _LVALUEUSHORT = (ushort) ( AnalogwayInterface.isValueTrue( RESP.value .ToString() ) ) ; 
+            VALUE = (ushort) ( AnalogwayInterface.isValueTrue( RESP.value .ToString() ) ) ; 
             __context__.SourceCodeLine = 495;
             if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_SDI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                 { 
                 __context__.SourceCodeLine = 496;
-                IN1_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                IN1_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                 } 
             
             else 
@@ -32,7 +32,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_HDMI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                     { 
                     __context__.SourceCodeLine = 498;
-                    IN1_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                    IN1_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                     } 
                 
                 else 
@@ -41,7 +41,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_SDI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                         { 
                         __context__.SourceCodeLine = 500;
-                        IN2_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                        IN2_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                         } 
                     
                     else 
@@ -50,7 +50,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_HDMI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                             { 
                             __context__.SourceCodeLine = 502;
-                            IN2_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                            IN2_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                             } 
                         
                         else 
@@ -59,7 +59,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN3_SDI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 504;
-                                IN3_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                IN3_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                 } 
                             
                             else 
@@ -68,7 +68,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN4_SDI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                     { 
                                     __context__.SourceCodeLine = 506;
-                                    IN4_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                    IN4_SDI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                     } 
                                 
                                 else 
@@ -77,7 +77,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN5_HDMI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                         { 
                                         __context__.SourceCodeLine = 508;
-                                        IN5_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                        IN5_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                         } 
                                     
                                     else 
@@ -86,7 +86,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN6_HDMI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                             { 
                                             __context__.SourceCodeLine = 510;
-                                            IN6_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                            IN6_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                             } 
                                         
                                         else 
@@ -95,7 +95,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN7_HDMI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 512;
-                                                IN7_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                IN7_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                 } 
                                             
                                             else 
@@ -104,7 +104,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN8_HDMI_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 514;
-                                                    IN8_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                    IN8_HDMI_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                     } 
                                                 
                                                 else 
@@ -113,7 +113,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN9_DP_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 516;
-                                                        IN9_DP_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                        IN9_DP_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                         } 
                                                     
                                                     else 
@@ -122,7 +122,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN10_DP_EMBEDDED" , RESP.dataElts [ 0 ])) ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 518;
-                                                            IN10_DP_EMBEDDED_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                            IN10_DP_EMBEDDED_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                             } 
                                                         
                                                         else 
@@ -131,7 +131,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH1_8" , RESP.dataElts [ 0 ])) ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 520;
-                                                                IN_DANTE_CH1_8_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                IN_DANTE_CH1_8_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                 } 
                                                             
                                                             else 
@@ -140,7 +140,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH9_16" , RESP.dataElts [ 0 ])) ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 522;
-                                                                    IN_DANTE_CH9_16_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                    IN_DANTE_CH9_16_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                     } 
                                                                 
                                                                 else 
@@ -149,7 +149,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH17_24" , RESP.dataElts [ 0 ])) ) ) 
                                                                         { 
                                                                         __context__.SourceCodeLine = 524;
-                                                                        IN_DANTE_CH17_24_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                        IN_DANTE_CH17_24_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                         } 
                                                                     
                                                                     else 
@@ -158,7 +158,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH25_32" , RESP.dataElts [ 0 ])) ) ) 
                                                                             { 
                                                                             __context__.SourceCodeLine = 526;
-                                                                            IN_DANTE_CH25_32_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                            IN_DANTE_CH25_32_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                             } 
                                                                         
                                                                         else 
@@ -167,7 +167,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_1" , RESP.dataElts [ 0 ])) ) ) 
                                                                                 { 
                                                                                 __context__.SourceCodeLine = 528;
-                                                                                IN_ANALOG_1_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                                IN_ANALOG_1_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                                 } 
                                                                             
                                                                             else 
@@ -176,7 +176,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_2" , RESP.dataElts [ 0 ])) ) ) 
                                                                                     { 
                                                                                     __context__.SourceCodeLine = 530;
-                                                                                    IN_ANALOG_2_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                                    IN_ANALOG_2_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                                     } 
                                                                                 
                                                                                 }
@@ -220,19 +220,19 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         public void OUTPUTAVAILABLECALLBACK(ResponseStruct RESP)
         {
             
-            ushort _LVALUEUSHORT = 0;
+            ushort VALUE = 0;
             
             try
             {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             
             __context__.SourceCodeLine = 535;
-            _LVALUEUSHORT = (ushort) ( AnalogwayInterface.isValueTrue( RESP.value .ToString() ) ) ; 
+            VALUE = (ushort) ( AnalogwayInterface.isValueTrue( RESP.value .ToString() ) ) ; 
             __context__.SourceCodeLine = 536;
             if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_1" , RESP.dataElts [ 0 ])) ) ) 
                 { 
                 __context__.SourceCodeLine = 537;
-                VIDEO_OUT_1_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                VIDEO_OUT_1_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                 } 
             
             else 
@@ -241,7 +241,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_2" , RESP.dataElts [ 0 ])) ) ) 
                     { 
                     __context__.SourceCodeLine = 539;
-                    VIDEO_OUT_2_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                    VIDEO_OUT_2_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                     } 
                 
                 else 
@@ -250,7 +250,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_3" , RESP.dataElts [ 0 ])) ) ) 
                         { 
                         __context__.SourceCodeLine = 541;
-                        VIDEO_OUT_3_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                        VIDEO_OUT_3_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                         } 
                     
                     else 
@@ -259,7 +259,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_4" , RESP.dataElts [ 0 ])) ) ) 
                             { 
                             __context__.SourceCodeLine = 543;
-                            VIDEO_OUT_4_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                            VIDEO_OUT_4_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                             } 
                         
                         else 
@@ -268,7 +268,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                             if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_5" , RESP.dataElts [ 0 ])) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 545;
-                                VIDEO_OUT_5_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                VIDEO_OUT_5_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                 } 
                             
                             else 
@@ -277,7 +277,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                 if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_6" , RESP.dataElts [ 0 ])) ) ) 
                                     { 
                                     __context__.SourceCodeLine = 547;
-                                    VIDEO_OUT_6_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                    VIDEO_OUT_6_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                     } 
                                 
                                 else 
@@ -286,7 +286,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                     if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_MULTIVIEWER" , RESP.dataElts [ 0 ])) ) ) 
                                         { 
                                         __context__.SourceCodeLine = 549;
-                                        VIDEO_MULTIVIEWER_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                        VIDEO_MULTIVIEWER_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                         } 
                                     
                                     else 
@@ -295,7 +295,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                         if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH1_8" , RESP.dataElts [ 0 ])) ) ) 
                                             { 
                                             __context__.SourceCodeLine = 551;
-                                            DANTE_CH1_8_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                            DANTE_CH1_8_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                             } 
                                         
                                         else 
@@ -304,7 +304,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                             if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH9_16" , RESP.dataElts [ 0 ])) ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 553;
-                                                DANTE_CH9_16_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                DANTE_CH9_16_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                                 } 
                                             
                                             else 
@@ -313,7 +313,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH17_24" , RESP.dataElts [ 0 ])) ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 555;
-                                                    DANTE_CH17_24_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                    DANTE_CH17_24_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                                     } 
                                                 
                                                 else 
@@ -322,7 +322,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH25_32" , RESP.dataElts [ 0 ])) ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 557;
-                                                        DANTE_CH25_32_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                        DANTE_CH25_32_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                                         } 
                                                     
                                                     else 
@@ -331,7 +331,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "ANALOG_1" , RESP.dataElts [ 0 ])) ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 559;
-                                                            ANALOG_1_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                            ANALOG_1_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                                             } 
                                                         
                                                         else 
@@ -340,7 +340,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "ANALOG_2" , RESP.dataElts [ 0 ])) ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 561;
-                                                                ANALOG_2_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                ANALOG_2_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                                                 } 
                                                             
                                                             else 
@@ -349,7 +349,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_MONITORING" , RESP.dataElts [ 0 ])) ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 563;
-                                                                    VIDEO_MONITORING_AVAILABLE_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                    VIDEO_MONITORING_AVAILABLE_FB . Value = (ushort) ( VALUE ) ; 
                                                                     } 
                                                                 
                                                                 }
@@ -385,19 +385,19 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         public void OUTPUTMUTEDCALLBACK(ResponseStruct RESP)
         {
             
-            ushort _LVALUEUSHORT = 0;
+            ushort VALUE = 0;
             
             try
             {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             
             __context__.SourceCodeLine = 568;
-            _LVALUEUSHORT = (ushort) ( AnalogwayInterface.isValueTrue( RESP.value .ToString() ) ) ; 
+            VALUE = (ushort) ( AnalogwayInterface.isValueTrue( RESP.value .ToString() ) ) ; 
             __context__.SourceCodeLine = 569;
             if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_1" , RESP.dataElts [ 0 ])) ) ) 
                 { 
                 __context__.SourceCodeLine = 570;
-                VIDEO_OUT_1_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                VIDEO_OUT_1_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                 } 
             
             else 
@@ -406,7 +406,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_2" , RESP.dataElts [ 0 ])) ) ) 
                     { 
                     __context__.SourceCodeLine = 572;
-                    VIDEO_OUT_2_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                    VIDEO_OUT_2_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                     } 
                 
                 else 
@@ -415,7 +415,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_3" , RESP.dataElts [ 0 ])) ) ) 
                         { 
                         __context__.SourceCodeLine = 574;
-                        VIDEO_OUT_3_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                        VIDEO_OUT_3_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                         } 
                     
                     else 
@@ -424,7 +424,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_4" , RESP.dataElts [ 0 ])) ) ) 
                             { 
                             __context__.SourceCodeLine = 576;
-                            VIDEO_OUT_4_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                            VIDEO_OUT_4_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                             } 
                         
                         else 
@@ -433,7 +433,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                             if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_5" , RESP.dataElts [ 0 ])) ) ) 
                                 { 
                                 __context__.SourceCodeLine = 578;
-                                VIDEO_OUT_5_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                VIDEO_OUT_5_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                 } 
                             
                             else 
@@ -442,7 +442,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                 if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_OUT_6" , RESP.dataElts [ 0 ])) ) ) 
                                     { 
                                     __context__.SourceCodeLine = 580;
-                                    VIDEO_OUT_6_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                    VIDEO_OUT_6_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                     } 
                                 
                                 else 
@@ -451,7 +451,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                     if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_MULTIVIEWER" , RESP.dataElts [ 0 ])) ) ) 
                                         { 
                                         __context__.SourceCodeLine = 582;
-                                        VIDEO_MULTIVIEWER_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                        VIDEO_MULTIVIEWER_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                         } 
                                     
                                     else 
@@ -460,7 +460,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                         if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH1_8" , RESP.dataElts [ 0 ])) ) ) 
                                             { 
                                             __context__.SourceCodeLine = 584;
-                                            DANTE_CH1_8_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                            DANTE_CH1_8_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                             } 
                                         
                                         else 
@@ -469,7 +469,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                             if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH9_16" , RESP.dataElts [ 0 ])) ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 586;
-                                                DANTE_CH9_16_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                DANTE_CH9_16_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                 } 
                                             
                                             else 
@@ -478,7 +478,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH17_24" , RESP.dataElts [ 0 ])) ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 588;
-                                                    DANTE_CH17_24_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                    DANTE_CH17_24_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                     } 
                                                 
                                                 else 
@@ -487,7 +487,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                     if ( Functions.TestForTrue  ( ( Functions.Find( "DANTE_CH25_32" , RESP.dataElts [ 0 ])) ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 590;
-                                                        DANTE_CH25_32_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                        DANTE_CH25_32_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                         } 
                                                     
                                                     else 
@@ -496,7 +496,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "ANALOG_1" , RESP.dataElts [ 0 ])) ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 592;
-                                                            ANALOG_1_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                            ANALOG_1_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                             } 
                                                         
                                                         else 
@@ -505,7 +505,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                             if ( Functions.TestForTrue  ( ( Functions.Find( "ANALOG_2" , RESP.dataElts [ 0 ])) ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 594;
-                                                                ANALOG_2_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                ANALOG_2_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                 } 
                                                             
                                                             else 
@@ -514,7 +514,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "VIDEO_MONITORING" , RESP.dataElts [ 0 ])) ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 596;
-                                                                    VIDEO_MONITORING_MUTED_FB . Value = (ushort) ( _LVALUEUSHORT ) ; 
+                                                                    VIDEO_MONITORING_MUTED_FB . Value = (ushort) ( VALUE ) ; 
                                                                     } 
                                                                 
                                                                 }
@@ -568,16 +568,16 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         public void LINEOUTFOLLOWSCREENCALLBACK(ResponseStruct RESP)
         {
             
-            ushort _LVALUEUSHORT = 0;
+            ushort IDX = 0;
             
             try
             {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             
             __context__.SourceCodeLine = 614;
-            _LVALUEUSHORT = (ushort) ( Functions.Atoi( RESP.dataElts [ 0 ] ) ) ; 
+            IDX = (ushort) ( Functions.Atoi( RESP.dataElts [ 0 ] ) ) ; 
             __context__.SourceCodeLine = 615;
-            LINEOUT_AUDIO_FB [ _LVALUEUSHORT] . Value = (ushort) ( (1000 + Functions.Atoi( RESP.value )) ) ; 
+            LINEOUT_AUDIO_FB [ IDX] . Value = (ushort) ( (1000 + Functions.Atoi( RESP.value )) ) ; 
             
             }
             finally { ObjectFinallyHandler(); }
@@ -604,16 +604,16 @@ namespace UserModule_MIDRA_AUDIO_V1_2
         public void DANTEFOLLOWSCREENCALLBACK(ResponseStruct RESP)
         {
             
-            ushort _LVALUEUSHORT = 0;
+            ushort IDX = 0;
             
             try
             {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             
             __context__.SourceCodeLine = 631;
-            _LVALUEUSHORT = (ushort) ( Functions.Atoi( RESP.dataElts [ 0 ] ) ) ; 
+            IDX = (ushort) ( Functions.Atoi( RESP.dataElts [ 0 ] ) ) ; 
             __context__.SourceCodeLine = 632;
-            DANTE_AUDIOGROUP_FB [ _LVALUEUSHORT] . Value = (ushort) ( (1000 + Functions.Atoi( RESP.value )) ) ; 
+            DANTE_AUDIOGROUP_FB [ IDX] . Value = (ushort) ( (1000 + Functions.Atoi( RESP.value )) ) ; 
             
             }
             finally { ObjectFinallyHandler(); }

@@ -23,37 +23,37 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     __context__.SourceCodeLine = 642;
                     switch (IDX)
                     {
-                        case (int)0:
+                        case 0:
                             __context__.SourceCodeLine = 644;
                             VIDEO_MULTIVIEWER_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                             break;
-                        case (int)1:
+                        case 1:
                             __context__.SourceCodeLine = 645;
                             VIDEO_OUT_1_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_OUT_1_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                             break;
-                        case (int)2:
+                        case 2:
                             __context__.SourceCodeLine = 646;
                             VIDEO_OUT_2_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_OUT_2_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                             break;
-                        case (int)3:
+                        case 3:
                             __context__.SourceCodeLine = 647;
                             VIDEO_OUT_3_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_OUT_3_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                             break;
-                        case (int)4:
+                        case 4:
                             __context__.SourceCodeLine = 648;
                             VIDEO_OUT_4_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_OUT_4_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                             break;
-                        case (int)5:
+                        case 5:
                             __context__.SourceCodeLine = 649;
                             VIDEO_OUT_5_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_OUT_5_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                             break;
-                        case (int)6:
+                        case 6:
                             __context__.SourceCodeLine = 650;
                             VIDEO_OUT_6_MODE_AUTO_FB.Value = (ushort)(1);
                             VIDEO_OUT_6_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
@@ -69,37 +69,37 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         __context__.SourceCodeLine = 655;
                         switch (IDX)
                         {
-                            case (int)0:
+                            case 0:
                                 __context__.SourceCodeLine = 657;
                                 VIDEO_MULTIVIEWER_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
                                 break;
-                            case (int)1:
+                            case 1:
                                 __context__.SourceCodeLine = 658;
                                 VIDEO_OUT_1_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_1_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
                                 break;
-                            case (int)2:
+                            case 2:
                                 __context__.SourceCodeLine = 659;
                                 VIDEO_OUT_2_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_2_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
                                 break;
-                            case (int)3:
+                            case 3:
                                 __context__.SourceCodeLine = 660;
                                 VIDEO_OUT_3_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_3_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
                                 break;
-                            case (int)4:
+                            case 4:
                                 __context__.SourceCodeLine = 661;
                                 VIDEO_OUT_4_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_4_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
                                 break;
-                            case (int)5:
+                            case 5:
                                 __context__.SourceCodeLine = 662;
                                 VIDEO_OUT_5_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_5_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
                                 break;
-                            case (int)6:
+                            case 6:
                                 __context__.SourceCodeLine = 663;
                                 VIDEO_OUT_6_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_6_MODE_DIRECTROUTING_FB.Value = (ushort)(1);
@@ -111,37 +111,37 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     {
                         switch (IDX)
                         {
-                            case (int)0:
+                            case 0:
                                 __context__.SourceCodeLine = 668;
                                 VIDEO_MULTIVIEWER_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_MULTIVIEWER_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                                 break;
-                            case (int)1:
+                            case 1:
                                 __context__.SourceCodeLine = 669;
                                 VIDEO_OUT_1_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_1_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                                 break;
-                            case (int)2:
+                            case 2:
                                 __context__.SourceCodeLine = 670;
                                 VIDEO_OUT_2_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_2_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                                 break;
-                            case (int)3:
+                            case 3:
                                 __context__.SourceCodeLine = 671;
                                 VIDEO_OUT_3_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_3_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                                 break;
-                            case (int)4:
+                            case 4:
                                 __context__.SourceCodeLine = 672;
                                 VIDEO_OUT_4_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_4_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                                 break;
-                            case (int)5:
+                            case 5:
                                 __context__.SourceCodeLine = 673;
                                 VIDEO_OUT_5_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_5_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
                                 break;
-                            case (int)6:
+                            case 6:
                                 __context__.SourceCodeLine = 674;
                                 VIDEO_OUT_6_MODE_AUTO_FB.Value = (ushort)(0);
                                 VIDEO_OUT_6_MODE_DIRECTROUTING_FB.Value = (ushort)(0);
@@ -215,55 +215,55 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 __context__.SourceCodeLine = 714;
                 switch (OUTPUTINDEX)
                 {
-                    case (int)1:
+                    case 1:
                         __context__.SourceCodeLine = 716;
                         VIDEO_OUT_1_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)2:
+                    case 2:
                         __context__.SourceCodeLine = 717;
                         VIDEO_OUT_2_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)3:
+                    case 3:
                         __context__.SourceCodeLine = 718;
                         VIDEO_OUT_3_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)4:
+                    case 4:
                         __context__.SourceCodeLine = 719;
                         VIDEO_OUT_4_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)5:
+                    case 5:
                         __context__.SourceCodeLine = 720;
                         VIDEO_OUT_5_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)6:
+                    case 6:
                         __context__.SourceCodeLine = 721;
                         VIDEO_OUT_6_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)7:
+                    case 7:
                         __context__.SourceCodeLine = 722;
                         VIDEO_MULTIVIEWER_ROUTE_FB.Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)8:
+                    case 8:
                         __context__.SourceCodeLine = 723;
                         DANTE_AUDIOGROUP_FB[1].Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)9:
+                    case 9:
                         __context__.SourceCodeLine = 724;
                         DANTE_AUDIOGROUP_FB[2].Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)10:
+                    case 10:
                         __context__.SourceCodeLine = 725;
                         DANTE_AUDIOGROUP_FB[3].Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)11:
+                    case 11:
                         __context__.SourceCodeLine = 726;
                         DANTE_AUDIOGROUP_FB[4].Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)12:
+                    case 12:
                         __context__.SourceCodeLine = 727;
                         LINEOUT_AUDIO_FB[1].Value = (ushort)(SOURCEINDEX);
                         break;
-                    case (int)13:
+                    case 13:
                         __context__.SourceCodeLine = 728;
                         LINEOUT_AUDIO_FB[2].Value = (ushort)(SOURCEINDEX);
                         break;
@@ -361,7 +361,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
             __context__.SourceCodeLine = 776;
             switch (AUDIOTYPE)
             {
-                case (int)0:
+                case 0:
                     __context__.SourceCodeLine = 780;
                     STR  .UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , AUDIOSOURCE )  ) ; 
                     __context__.SourceCodeLine = 781;
@@ -384,7 +384,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         } 
                     
                     break;
-                case (int)1:
+                case 1:
                     __context__.SourceCodeLine = 795;
                     SRCLAYER = (ushort)((AUDIOSOURCE - 1000));
                     __context__.SourceCodeLine = 796;

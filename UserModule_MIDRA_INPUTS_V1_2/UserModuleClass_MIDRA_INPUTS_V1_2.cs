@@ -817,76 +817,76 @@ namespace UserModule_MIDRA_INPUTS_V1_2
             
         public override object FunctionMain (  object __obj__ )
             {
-            parser.CallbackRegister function = new parser.CallbackRegister();
+            parser.CallbackRegister CALLBACKREGISTER = new parser.CallbackRegister();
             
             
             try
             {
                 SplusExecutionContext __context__ = SplusFunctionMainStartCode();
                 __context__.SourceCodeLine = 434;
-                function . name = ( "AnalogwayInputs" .ToString()) ; 
+                CALLBACKREGISTER . name = "AnalogwayInputs" ; 
                 __context__.SourceCodeLine = 435;
                 WaitForInitializationComplete ( ) ; 
                 __context__.SourceCodeLine = 439;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/status/@props/isAvailable\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/status/@props/isAvailable\"") ; 
                 __context__.SourceCodeLine = 440;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALSTATECALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALSTATECALLBACK ) ;
                 __context__.SourceCodeLine = 442;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/isValid\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/isValid\"") ; 
                 __context__.SourceCodeLine = 443;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALPRESENCECALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALPRESENCECALLBACK ) ;
                 __context__.SourceCodeLine = 446;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/1/control/@props/enableHdcp\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/1/control/@props/enableHdcp\"") ; 
                 __context__.SourceCodeLine = 447;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALHDCPCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALHDCPCALLBACK ) ;
                 __context__.SourceCodeLine = 452;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/formatWidth\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/formatWidth\"") ; 
                 __context__.SourceCodeLine = 453;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALWIDTHCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALWIDTHCALLBACK ) ;
                 __context__.SourceCodeLine = 455;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/formatHeight\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/formatHeight\"") ; 
                 __context__.SourceCodeLine = 456;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALHEIGHTCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALHEIGHTCALLBACK ) ;
                 __context__.SourceCodeLine = 458;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/control/@props/label\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/control/@props/label\"") ; 
                 __context__.SourceCodeLine = 459;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALLABELCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALLABELCALLBACK ) ;
                 __context__.SourceCodeLine = 461;
-                function . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/formatName\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props/formatName\"") ; 
                 __context__.SourceCodeLine = 462;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALFORMATNAMECALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALFORMATNAMECALLBACK ) ;
                 __context__.SourceCodeLine = 464;
-                function . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnScreenPgm\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnScreenPgm\"") ; 
                 __context__.SourceCodeLine = 465;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRGTALLIESCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRGTALLIESCALLBACK ) ;
                 __context__.SourceCodeLine = 466;
-                function . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnScreenPrw\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnScreenPrw\"") ; 
                 __context__.SourceCodeLine = 467;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRVTALLIESCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRVTALLIESCALLBACK ) ;
                 __context__.SourceCodeLine = 468;
-                function . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnAuxPgm\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnAuxPgm\"") ; 
                 __context__.SourceCodeLine = 469;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRGTALLIESCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRGTALLIESCALLBACK ) ;
                 __context__.SourceCodeLine = 470;
-                function . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnAuxPrw\"") ; 
+                CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/tallies/inputs/@props/usedOnAuxPrw\"") ; 
                 __context__.SourceCodeLine = 471;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRVTALLIESCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PRVTALLIESCALLBACK ) ;
                 __context__.SourceCodeLine = 474;
-                function . addParserTemplateNoRegister ( "\"DeviceObject/$input/@items/_?_VAL_!_/control/@props/plug\"") ; 
+                CALLBACKREGISTER . addParserTemplateNoRegister ( "\"DeviceObject/$input/@items/_?_VAL_!_/control/@props/plug\"") ; 
                 __context__.SourceCodeLine = 475;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PLUGCHANGEDCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.PLUGCHANGEDCALLBACK ) ;
                 __context__.SourceCodeLine = 482;
-                function . addParserTemplateNoRegister ( "\"DeviceObject/$input/@items/_?_VAL_!_/control/@props\"") ; 
+                CALLBACKREGISTER . addParserTemplateNoRegister ( "\"DeviceObject/$input/@items/_?_VAL_!_/control/@props\"") ; 
                 __context__.SourceCodeLine = 483;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALCONTROLCALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALCONTROLCALLBACK ) ;
                 __context__.SourceCodeLine = 485;
-                function . addParserTemplateNoRegister ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props\"") ; 
+                CALLBACKREGISTER . addParserTemplateNoRegister ( "\"DeviceObject/$input/@items/_?_VAL_!_/$plug/@items/_?_VAL_!_/status/signal/@props\"") ; 
                 __context__.SourceCodeLine = 486;
-                function .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALPLUGSTATECALLBACK ) ;
+                CALLBACKREGISTER .parserFn = new parser.CallbackRegister.CallbackFunction(  this.SIGNALPLUGSTATECALLBACK ) ;
                 __context__.SourceCodeLine = 489;
-                function .retrieveInfoFn = new parser.CallbackRegister.RetrieveInfosFunction(  this.REFRESHINFOSCALLBACK ) ;
+                CALLBACKREGISTER .retrieveInfoFn = new parser.CallbackRegister.RetrieveInfosFunction(  this.REFRESHINFOSCALLBACK ) ;
                 __context__.SourceCodeLine = 490;
-                AnalogwayInterface . addFunctionRegister ( function ) ; 
+                AnalogwayInterface . addFunctionRegister ( CALLBACKREGISTER ) ; 
                 
                 
             }

@@ -645,7 +645,7 @@ public override object FunctionMain (  object __obj__ )
             __context__.SourceCodeLine = 280;
             WaitForInitializationComplete ( ) ; 
             __context__.SourceCodeLine = 281;
-            callbackregister . name = ( "AnalogwayMain").ToString(); 
+            callbackregister . name = "AnalogwayMain" ; 
             __context__.SourceCodeLine = 282;
             THEMACADDRESS  .UpdateValue ( MACADDRESS  ) ; 
             __context__.SourceCodeLine = 283;

@@ -639,7 +639,7 @@ object EXTERNLICENSE_OnChange_6 ( Object __EventInfo__ )
 
 public override object FunctionMain (  object __obj__ ) 
     { 
-    libAnalogway.parser.CallbackRegister _customCbRegister = new libAnalogway.parser.CallbackRegister();
+    libAnalogway.parser.CallbackRegister CALLBACKREGISTER = new libAnalogway.parser.CallbackRegister();
     try
     {
     SplusExecutionContext __context__ = SplusFunctionMainStartCode();
@@ -647,7 +647,7 @@ public override object FunctionMain (  object __obj__ )
         __context__.SourceCodeLine = 309;
         WaitForInitializationComplete ( ) ; 
         __context__.SourceCodeLine = 310;
-        _customCbRegister.name = "AnalogwayMain" ; 
+        CALLBACKREGISTER.name = "AnalogwayMain" ; 
         __context__.SourceCodeLine = 311;
         THEIPADDRESS  .UpdateValue ( IPADDRESS  ) ; 
         __context__.SourceCodeLine = 312;
@@ -673,19 +673,19 @@ public override object FunctionMain (  object __obj__ )
         __context__.SourceCodeLine = 323;
         libAnalogway.AnalogwayInterface.onDeviceDataFn = new libAnalogway.AnalogwayInterface.DeviceDataFct( this.RETRIEVEDEVICEINTERNALDATACALLBACK ) ; 
         __context__.SourceCodeLine = 325;
-        _customCbRegister.addParserTemplate("\"DeviceObject/system/version/@props\"") ; 
+        CALLBACKREGISTER.addParserTemplate("\"DeviceObject/system/version/@props\"") ; 
         __context__.SourceCodeLine = 326;
-        _customCbRegister.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction( this.INFOCALLBACK ) ; 
+        CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction( this.INFOCALLBACK ) ; 
         __context__.SourceCodeLine = 327;
-        _customCbRegister.addParserTemplate("\"DeviceObject/system/@props/ready\"") ; 
+        CALLBACKREGISTER.addParserTemplate("\"DeviceObject/system/@props/ready\"") ; 
         __context__.SourceCodeLine = 328;
-        _customCbRegister.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction( this.ANALOGWAYREADYCALLBACK ) ; 
+        CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction( this.ANALOGWAYREADYCALLBACK ) ; 
         __context__.SourceCodeLine = 331;
-        _customCbRegister.addParserTemplate("\"DeviceObject/system/shutdown/standby/status/@props/isStandbyOn\"") ; 
+        CALLBACKREGISTER.addParserTemplate("\"DeviceObject/system/shutdown/standby/status/@props/isStandbyOn\"") ; 
         __context__.SourceCodeLine = 332;
-        _customCbRegister.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction( this.ANALOGWAYSTATECALLBACK ) ; 
+        CALLBACKREGISTER.parserFn = new libAnalogway.parser.CallbackRegister.CallbackFunction( this.ANALOGWAYSTATECALLBACK ) ; 
         __context__.SourceCodeLine = 335;
-        libAnalogway.AnalogwayInterface.addFunctionRegister(_customCbRegister) ; 
+        libAnalogway.AnalogwayInterface.addFunctionRegister(CALLBACKREGISTER) ; 
         
         
     }
