@@ -297,46 +297,46 @@ void SENDTODEVICE (  SplusExecutionContext __context__, CrestronString TOSEND )
     
 void REFRESHINFOSFN (  SplusExecutionContext __context__, ushort GETTBARPOSITION )
     { 
-    CrestronString DEPATH;
-    DEPATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+    CrestronString DEVICEPATH;
+    DEVICEPATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
     
     __context__.SourceCodeLine = 180;
-    DEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/label" ) ; 
+    DEVICEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/label" ) ; 
     __context__.SourceCodeLine = 181;
-    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
     __context__.SourceCodeLine = 182;
     if ( Functions.TestForTrue  ( ( GETTBARPOSITION)  ) ) 
         { 
         __context__.SourceCodeLine = 185;
-        DEPATH  .UpdateValue ( "DeviceObject/transition/$auxiliaryScreen/@items/" + AUXNAME  + "/status/@props/transition" ) ; 
+        DEVICEPATH  .UpdateValue ( "DeviceObject/transition/$auxiliaryScreen/@items/" + AUXNAME  + "/status/@props/transition" ) ; 
         __context__.SourceCodeLine = 186;
-        SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+        SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
         }
     
     
     __context__.SourceCodeLine = 188;
     Functions.Delay ( (int) ( 70 )) ; 
     __context__.SourceCodeLine = 190;
-    DEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/UP/background/source/@props/content" ) ; 
+    DEVICEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/UP/background/source/@props/content" ) ; 
     __context__.SourceCodeLine = 191;
-    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
     __context__.SourceCodeLine = 192;
-    DEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/DOWN/background/source/@props/content" ) ; 
+    DEVICEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/DOWN/background/source/@props/content" ) ; 
     __context__.SourceCodeLine = 193;
-    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
     __context__.SourceCodeLine = 195;
-    DEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/UP/audio/status/@props/source" ) ; 
+    DEVICEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/UP/audio/status/@props/source" ) ; 
     __context__.SourceCodeLine = 196;
-    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
     __context__.SourceCodeLine = 197;
-    DEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/DOWN/audio/status/@props/source" ) ; 
+    DEVICEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/DOWN/audio/status/@props/source" ) ; 
     __context__.SourceCodeLine = 198;
-    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
     __context__.SourceCodeLine = 200;
-    DEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/@props/mode" ) ; 
+    DEVICEPATH  .UpdateValue ( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/@props/mode" ) ; 
     __context__.SourceCodeLine = 201;
-    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+    SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
     }
     
 public void LABELCALLBACK ( libAnalogway.ResponseStruct RESP )
@@ -516,8 +516,8 @@ public void TAKEFEEDBACKONCALLBACK ( libAnalogway.ResponseStruct RESP )
 public void AUDIOMODECALLBACK ( libAnalogway.ResponseStruct RESP )
     {
     ushort VAL = 0;
-    CrestronString DEPATH;
-    DEPATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+    CrestronString DEVICEPATH;
+    DEVICEPATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
     try
     {
@@ -529,9 +529,9 @@ public void AUDIOMODECALLBACK ( libAnalogway.ResponseStruct RESP )
             __context__.SourceCodeLine = 272;
             VAL = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 274;
-            DEPATH  = (CrestronString)( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/directRouting/@props/source" ) ; 
+            DEVICEPATH  = (CrestronString)( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/directRouting/@props/source" ) ; 
             __context__.SourceCodeLine = 275;
-            SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEPATH .ToString())) ; 
+            SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
             }
         
         else 
@@ -759,8 +759,8 @@ public void AUDIOLAYERCALLBACK ( libAnalogway.ResponseStruct RESP )
     {
     ushort VAL = 0;
     ushort SOURCE = 0;
-    CrestronString DEPATH;
-    DEPATH  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
+    CrestronString LAYER;
+    LAYER  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
     
     try
     {
@@ -846,9 +846,9 @@ public void AUDIOLAYERCALLBACK ( libAnalogway.ResponseStruct RESP )
         
         
         __context__.SourceCodeLine = 379;
-        DEPATH  = (CrestronString)( RESP . dataElts[ 0 ]. ToString() ) ; 
+        LAYER  = (CrestronString)( RESP . dataElts[ 0 ]. ToString() ) ; 
         __context__.SourceCodeLine = 380;
-        if ( Functions.TestForTrue  ( ( Functions.Find( DEPATH , PREVIEWPOSITION ))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.Find( LAYER , PREVIEWPOSITION ))  ) ) 
             { 
             __context__.SourceCodeLine = 381;
             AUDIO_PREVIEW_FB . Value = (ushort) ( SOURCE ) ; 

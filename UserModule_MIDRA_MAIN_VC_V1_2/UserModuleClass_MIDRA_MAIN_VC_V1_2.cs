@@ -387,7 +387,7 @@ public void ONNEWMSG ( SimplSharpString TODISPLAY , ushort PERMANENT )
 
 public void INFOCALLBACK ( libAnalogway . ResponseStruct RESP )
 {
-    libAnalogway.json.infos.InformationsValue _deserializer_ = new libAnalogway.json.infos.InformationsValue();
+    libAnalogway.json.infos.InformationsValue infosValue = new libAnalogway.json.infos.InformationsValue();
     try
 {
     SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
@@ -396,11 +396,11 @@ public void INFOCALLBACK ( libAnalogway . ResponseStruct RESP )
     if ( Functions.TestForTrue ( Functions.Length( RESP.value )  ) ) 
         { 
         __context__.SourceCodeLine = 234;
-        _deserializer_ . deserialize ( Functions.ToString (  RESP.value ) ) ; 
+        infosValue . deserialize ( Functions.ToString (  RESP.value ) ) ; 
         __context__.SourceCodeLine = 235;
-        UPDATERVERSION  .UpdateValue ( _deserializer_.value.updater  ) ; 
+        UPDATERVERSION  .UpdateValue ( infosValue.value.updater  ) ; 
         __context__.SourceCodeLine = 236;
-        WEBAPPVERSION  .UpdateValue ( _deserializer_.value.webRcs  ) ; 
+        WEBAPPVERSION  .UpdateValue ( infosValue.value.webRcs  ) ; 
         } 
     
     

@@ -537,43 +537,43 @@ public override object FunctionMain (  object __obj__ )
 
 private void LOG (  SplusExecutionContext __context__, CrestronString MSG1 , CrestronString MSG2 ) 
     { 
-    CrestronString tmp;
-    tmp  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+    CrestronString MESSAGE;
+    MESSAGE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
     __context__.SourceCodeLine = 143;
-    MakeString ( tmp , "{0}: {1} {2}", "AnalogwayMultiviewer" , MSG1 , MSG2 ) ; 
+    MakeString ( MESSAGE , "{0}: {1} {2}", "AnalogwayMultiviewer" , MSG1 , MSG2 ) ; 
     __context__.SourceCodeLine = 144;
-    Trace( "{0}\r\n", tmp ) ; 
+    Trace( "{0}\r\n", MESSAGE ) ; 
     
     }
     
 
 private void WARN (  SplusExecutionContext __context__, CrestronString MSG1 , CrestronString MSG2 ) 
     { 
-    CrestronString tmp;
-    tmp  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+    CrestronString MESSAGE;
+    MESSAGE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
     __context__.SourceCodeLine = 149;
-    MakeString ( tmp , "{0}-WARN: {1} {2}", "AnalogwayMultiviewer" , MSG1 , MSG2 ) ; 
+    MakeString ( MESSAGE , "{0}-WARN: {1} {2}", "AnalogwayMultiviewer" , MSG1 , MSG2 ) ; 
     __context__.SourceCodeLine = 150;
-    libAnalogway . AnalogwayInterface . displayMessage ( tmp . ToString() ) ; 
+    libAnalogway . AnalogwayInterface . displayMessage ( MESSAGE . ToString() ) ; 
     __context__.SourceCodeLine = 151;
-    Trace( "{0}\r\n", tmp ) ; 
+    Trace( "{0}\r\n", MESSAGE ) ; 
     
     }
     
 
 private void ERR (  SplusExecutionContext __context__, CrestronString MSG1 , CrestronString MSG2 ) 
     { 
-    CrestronString tmp;
-    tmp  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+    CrestronString MESSAGE;
+    MESSAGE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
     __context__.SourceCodeLine = 156;
-    MakeString ( tmp , "{0}-ERROR: {1} {2}", "AnalogwayMultiviewer" , MSG1 , MSG2 ) ; 
+    MakeString ( MESSAGE , "{0}-ERROR: {1} {2}", "AnalogwayMultiviewer" , MSG1 , MSG2 ) ; 
     __context__.SourceCodeLine = 157;
-    libAnalogway . AnalogwayInterface . displayMessage ( tmp . ToString() ) ; 
+    libAnalogway . AnalogwayInterface . displayMessage ( MESSAGE . ToString() ) ; 
     __context__.SourceCodeLine = 158;
-    Trace( "{0}\r\n", tmp ) ; 
+    Trace( "{0}\r\n", MESSAGE ) ; 
     
     }
     
@@ -694,10 +694,10 @@ private void SETAUDIO (  SplusExecutionContext __context__, ushort AUDIOSOURCE )
     ushort AUDIOID = 0;
     CrestronString AUDIOSOURCESTR;
     CrestronString TOSEND;
-    CrestronString AUDIOSOURCESTRBS;
+    CrestronString WIDGETIDSTR;
     AUDIOSOURCESTR  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
     TOSEND  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
-    AUDIOSOURCESTRBS  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
+    WIDGETIDSTR  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
     
     
     __context__.SourceCodeLine = 207;
@@ -825,7 +825,7 @@ private void SETAUDIO (  SplusExecutionContext __context__, ushort AUDIOSOURCE )
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( AUDIOID <= 27 ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 251;
-                    AUDIOSOURCESTRBS  .UpdateValue ( Functions.ItoA (  (int) ( AUDIOID ) )  ) ; 
+                    WIDGETIDSTR  .UpdateValue ( Functions.ItoA (  (int) ( AUDIOID ) )  ) ; 
                     } 
                 
                 __context__.SourceCodeLine = 253;
@@ -835,7 +835,7 @@ private void SETAUDIO (  SplusExecutionContext __context__, ushort AUDIOSOURCE )
                 __context__.SourceCodeLine = 255;
                 Functions.Delay (  (int) ( 3 ) ) ; 
                 __context__.SourceCodeLine = 257;
-                TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/multiviewer/audio/control/followWidget/@props/widget\", \"value\":\"" + AUDIOSOURCESTRBS + "\"}"  ) ; 
+                TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/multiviewer/audio/control/followWidget/@props/widget\", \"value\":\"" + WIDGETIDSTR + "\"}"  ) ; 
                 __context__.SourceCodeLine = 258;
                 SENDTODEVICE (  __context__ , TOSEND) ; 
                 } 
@@ -910,17 +910,17 @@ private void RETRIEVEMULTIVIEWERDATA (  SplusExecutionContext __context__ )
 
 public void WIDGETCOUNTCALLBACK( libAnalogway.ResponseStruct RESP ) 
     { 
-    libAnalogway.ResponseStruct DUMMY;
-    DUMMY  = new libAnalogway.ResponseStruct();
+    libAnalogway.ResponseStruct WIDGETVALIDITY;
+    WIDGETVALIDITY  = new libAnalogway.ResponseStruct();
     
-    libAnalogway . StringHelper . splitData ( RESP . value . ToString() , "," , ref DUMMY ) ; 
+    libAnalogway . StringHelper . splitData ( RESP . value . ToString() , "," , ref WIDGETVALIDITY ) ; 
     try
         {
         SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode() ;
         
         
         __context__.SourceCodeLine = 292;
-        WIDGETCOUNT = (ushort) ( DUMMY.count ) ; 
+        WIDGETCOUNT = (ushort) ( WIDGETVALIDITY.count ) ; 
         __context__.SourceCodeLine = 293;
         RETRIEVEMULTIVIEWERDATA (  __context__  ) ; 
         

@@ -82,14 +82,14 @@ namespace UserModule_MIDRA_PRESETS_V1_2
         private void LOG (SplusExecutionContext __context__, CrestronString MSG1, CrestronString MSG2 )
         
             { 
-            CrestronString LOG;
-            LOG  = new CrestronString( 256, this );
+            CrestronString MESSAGE;
+            MESSAGE  = new CrestronString( 256, this );
             
             
             __context__.SourceCodeLine = 159;
-            MakeString ( LOG , "{0}: {1} {2}", "AnalogwayScreenPreset" , MSG1 , MSG2  ) ; 
+            MakeString ( MESSAGE , "{0}: {1} {2}", "AnalogwayScreenPreset" , MSG1 , MSG2  ) ; 
             __context__.SourceCodeLine = 160;
-            Trace( "{0}\r\n", LOG ) ; 
+            Trace( "{0}\r\n", MESSAGE ) ; 
             
             
             }
@@ -97,16 +97,16 @@ namespace UserModule_MIDRA_PRESETS_V1_2
         private void WARN (  SplusExecutionContext __context__, CrestronString MSG1, CrestronString MSG2 )
         
             { 
-            CrestronString SW;
-            SW  = new CrestronString( 256, this );
+            CrestronString MESSAGE;
+            MESSAGE  = new CrestronString( 256, this );
             
             
             __context__.SourceCodeLine = 165;
-            MakeString ( SW , "{0}-WARN: {1} {2}", "AnalogwayScreenPreset" , MSG1 , MSG2  ) ; 
+            MakeString ( MESSAGE , "{0}-WARN: {1} {2}", "AnalogwayScreenPreset" , MSG1 , MSG2  ) ; 
             __context__.SourceCodeLine = 166;
-            libAnalogway . AnalogwayInterface . displayMessage ( SW .ToString() ) ; 
+            libAnalogway . AnalogwayInterface . displayMessage ( MESSAGE .ToString() ) ; 
             __context__.SourceCodeLine = 167;
-            Trace( "{0}\r\n", SW ) ; 
+            Trace( "{0}\r\n", MESSAGE ) ; 
             
             
             }
@@ -114,16 +114,16 @@ namespace UserModule_MIDRA_PRESETS_V1_2
         private void ERR (  SplusExecutionContext __context__, CrestronString MSG1, CrestronString MSG2 )
         
             { 
-            CrestronString SE;
-            SE  = new CrestronString( 256, this );
+            CrestronString MESSAGE;
+            MESSAGE  = new CrestronString( 256, this );
             
             
             __context__.SourceCodeLine = 172;
-            MakeString ( SE , "{0}-ERROR: {1} {2}", "AnalogwayScreenPreset" , MSG1 , MSG2  ) ; 
+            MakeString ( MESSAGE , "{0}-ERROR: {1} {2}", "AnalogwayScreenPreset" , MSG1 , MSG2  ) ; 
             __context__.SourceCodeLine = 173;
-            libAnalogway . AnalogwayInterface . displayMessage ( SE .ToString() ) ; 
+            libAnalogway . AnalogwayInterface . displayMessage ( MESSAGE .ToString() ) ; 
             __context__.SourceCodeLine = 174;
-            Trace( "{0}\r\n", SE ) ; 
+            Trace( "{0}\r\n", MESSAGE ) ; 
             
             
             }
@@ -698,17 +698,12 @@ namespace UserModule_MIDRA_PRESETS_V1_2
             
             ushort SIGNEDVALUE = 0;
             
-            CrestronString REC;
-            REC  = new CrestronString( 32, this );
-            
             try
             {
             SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
             
-            __context__.SourceCodeLine = 406;
-            REC  .UpdateValue ( RESP . dataElts [ 0 ]  ) ; 
             __context__.SourceCodeLine = 407;
-            ISSCREEN = (ushort) ( Functions.Not( Functions.Find( "$auxiliaryScreen" , REC ) ) ) ; 
+            ISSCREEN = (ushort) ( Functions.Not( Functions.Find( "$auxiliaryScreen" , RESP.dataElts [ 0 ]) ) ) ; 
             __context__.SourceCodeLine = 409;
             INDEXOUT = (ushort) ( Functions.Atoi( RESP.dataElts[ 1 ] ) ) ; 
             __context__.SourceCodeLine = 410;

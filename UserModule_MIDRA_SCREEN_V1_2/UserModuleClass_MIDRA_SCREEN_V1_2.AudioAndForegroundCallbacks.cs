@@ -144,7 +144,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
         public void AUDIOMODECALLBACK( libAnalogway.ResponseStruct RESP )
             {
             
-            ushort R = 0;
+            ushort VAL = 0;
             
             CrestronString STR;
             STR  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
@@ -157,7 +157,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                 if ( Functions.TestForTrue  ( ( Functions.Find( "DIRECT_ROUTING" , RESP .value ))  ) ) 
                     {
                     __context__.SourceCodeLine = 671;
-                    R = (ushort) ( 0 ) ; 
+                    VAL = (ushort) ( 0 ) ; 
                     __context__.SourceCodeLine = 673;
                     STR  = ( "DeviceObject/$screen/@items/" + SCREENNAME + "/audio/control/directRouting/@props/source" ) . ToString () ; 
                     __context__.SourceCodeLine = 674;
@@ -170,9 +170,9 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                     if ( Functions.TestForTrue  ( ( Functions.Find( "FOLLOW_LIVE_LAYER_CONTENT" , RESP .value ))  ) ) 
                         {
                         __context__.SourceCodeLine = 678;
-                        R = (ushort) ( 1000 ) ; 
+                        VAL = (ushort) ( 1000 ) ; 
                         __context__.SourceCodeLine = 679;
-                        AUDIO_FB  .Value = (ushort) ( R ) ; 
+                        AUDIO_FB  .Value = (ushort) ( VAL ) ; 
                         __context__.SourceCodeLine = 681;
                         STR  = ( "DeviceObject/$screen/@items/" + SCREENNAME + "/audio/control/followLiveLayer/@props/layer" ) . ToString () ; 
                         __context__.SourceCodeLine = 682;
@@ -185,9 +185,9 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                         if ( Functions.TestForTrue  ( ( Functions.Find( "FOLLOW_AUDIO_LAYER" , RESP .value ))  ) ) 
                             {
                             __context__.SourceCodeLine = 686;
-                            R = (ushort) ( 2000 ) ; 
+                            VAL = (ushort) ( 2000 ) ; 
                             __context__.SourceCodeLine = 687;
-                            AUDIO_FB  .Value = (ushort) ( R ) ; 
+                            AUDIO_FB  .Value = (ushort) ( VAL ) ; 
                             }
                         
                         }
@@ -202,19 +202,19 @@ namespace UserModule_MIDRA_SCREEN_V1_2
         public void AUDIODIRECTROUTINGCALLBACK( libAnalogway.ResponseStruct RESP )
             {
             
-            ushort R = 0;
+            ushort VAL = 0;
             
             try
                 {
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 693;
-                R = (ushort) ( Functions.Atoi( RESP  .value ) ) ; 
+                VAL = (ushort) ( Functions.Atoi( RESP  .value ) ) ; 
                 __context__.SourceCodeLine = 694;
                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG" , RESP .value ))  ) ) 
                     {
                     __context__.SourceCodeLine = 695;
-                    AUDIO_FB  .Value = (ushort) ( ( 200 + R ) ) ; 
+                    AUDIO_FB  .Value = (ushort) ( ( 200 + VAL ) ) ; 
                     }
                 
                 else 
@@ -223,7 +223,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE" , RESP .value ))  ) ) 
                         {
                         __context__.SourceCodeLine = 698;
-                        int __SPLS_TMPVAR__SWTCH_1__ = ((int)R);
+                        int __SPLS_TMPVAR__SWTCH_1__ = ((int)VAL);
                         
                             { 
                             if ( Functions.TestForTrue  ( Functions.BoolToInt (__SPLS_TMPVAR__SWTCH_1__ == 1))  ) 
@@ -270,7 +270,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN" , RESP .value ))  ) ) 
                                 {
                                 __context__.SourceCodeLine = 709;
-                                AUDIO_FB  .Value = (ushort) ( R ) ; 
+                                AUDIO_FB  .Value = (ushort) ( VAL ) ; 
                                 }
                             
                             else 
@@ -293,9 +293,9 @@ namespace UserModule_MIDRA_SCREEN_V1_2
         public void AUDIOLAYERCALLBACK( libAnalogway.ResponseStruct RESP )
             {
             
-            ushort R = 0;
+            ushort VAL = 0;
             
-            ushort POS = 0;
+            ushort SOURCE = 0;
             
             CrestronString LAYER;
             LAYER  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 32, this );
@@ -305,12 +305,12 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                 SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
                 
                 __context__.SourceCodeLine = 718;
-                R = (ushort) ( Functions.Atoi( RESP  .value ) ) ; 
+                VAL = (ushort) ( Functions.Atoi( RESP  .value ) ) ; 
                 __context__.SourceCodeLine = 719;
                 if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG" , RESP .value ))  ) ) 
                     {
                     __context__.SourceCodeLine = 720;
-                    POS = (ushort) ( ( 200 + R ) ) ; 
+                    SOURCE = (ushort) ( ( 200 + VAL ) ) ; 
                     }
                 
                 else 
@@ -319,31 +319,31 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                     if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE" , RESP .value ))  ) ) 
                         {
                         __context__.SourceCodeLine = 723;
-                        int __SPLS_TMPVAR__SWTCH_2__ = ((int)R);
+                        int __SPLS_TMPVAR__SWTCH_2__ = ((int)VAL);
                         
                             { 
                             if ( Functions.TestForTrue  ( Functions.BoolToInt (__SPLS_TMPVAR__SWTCH_2__ == 1))  ) 
                                 {
                                 __context__.SourceCodeLine = 725;
-                                POS = (ushort) ( 101 ) ; 
+                                SOURCE = (ushort) ( 101 ) ; 
                                 }
                             
                             else if ( Functions.TestForTrue  ( Functions.BoolToInt (__SPLS_TMPVAR__SWTCH_2__ == 9))  ) 
                                 {
                                 __context__.SourceCodeLine = 726;
-                                POS = (ushort) ( 102 ) ; 
+                                SOURCE = (ushort) ( 102 ) ; 
                                 }
                             
                             else if ( Functions.TestForTrue  ( Functions.BoolToInt (__SPLS_TMPVAR__SWTCH_2__ == 17))  ) 
                                 {
                                 __context__.SourceCodeLine = 727;
-                                POS = (ushort) ( 103 ) ; 
+                                SOURCE = (ushort) ( 103 ) ; 
                                 }
                             
                             else if ( Functions.TestForTrue  ( Functions.BoolToInt (__SPLS_TMPVAR__SWTCH_2__ == 25))  ) 
                                 {
                                 __context__.SourceCodeLine = 728;
-                                POS = (ushort) ( 104 ) ; 
+                                SOURCE = (ushort) ( 104 ) ; 
                                 }
                             
                             } 
@@ -357,7 +357,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                         if ( Functions.TestForTrue  ( ( Functions.Find( "NONE" , RESP .value ))  ) ) 
                             {
                             __context__.SourceCodeLine = 732;
-                            POS = (ushort) ( 0 ) ; 
+                            SOURCE = (ushort) ( 0 ) ; 
                             }
                         
                         else 
@@ -366,7 +366,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                             if ( Functions.TestForTrue  ( ( Functions.Find( "IN" , RESP .value ))  ) ) 
                                 {
                                 __context__.SourceCodeLine = 734;
-                                POS = (ushort) ( R ) ; 
+                                SOURCE = (ushort) ( VAL ) ; 
                                 }
                             
                             else 
@@ -389,13 +389,13 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                 if ( Functions.TestForTrue  ( ( Functions.Find( LAYER , PREVIEWPOSITION ))  ) ) 
                     {
                     __context__.SourceCodeLine = 742;
-                    AUDIO_PREVIEW_FB  .Value = (ushort) ( POS ) ; 
+                    AUDIO_PREVIEW_FB  .Value = (ushort) ( SOURCE ) ; 
                     }
                 
                 else 
                     {
                     __context__.SourceCodeLine = 744;
-                    AUDIO_PROGRAM_FB  .Value = (ushort) ( POS ) ; 
+                    AUDIO_PROGRAM_FB  .Value = (ushort) ( SOURCE ) ; 
                     }
                 
                 }

@@ -94,8 +94,8 @@ public void SIZECALLBACK (  libAnalogway.ResponseStruct RESP )
     
     ushort PREVIEW = 0;
     
-    libAnalogway.json.layers.LayerSizeValue LSV;
-    LSV  = new libAnalogway.json.layers.LayerSizeValue();
+    libAnalogway.json.layers.LayerSizeValue LAYERSIZEVALUE;
+    LAYERSIZEVALUE  = new libAnalogway.json.layers.LayerSizeValue();
     
     CrestronString POSLOADED;
     POSLOADED  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
@@ -119,14 +119,14 @@ public void SIZECALLBACK (  libAnalogway.ResponseStruct RESP )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( RESP.value ) > 10 ))  ) ) 
             { 
             __context__.SourceCodeLine = 933;
-            LSV . deserialize ( RESP . value . ToString( )) ; 
+            LAYERSIZEVALUE . deserialize ( RESP . value . ToString( )) ; 
             __context__.SourceCodeLine = 934;
             if ( Functions.TestForTrue  ( ( PREVIEW)  ) ) 
                 { 
                 __context__.SourceCodeLine = 937;
-                POSDIMLIST [ IDX] . PRVWIDTH = (short) ( LSV.value.sizeH ) ; 
+                POSDIMLIST [ IDX] . PRVWIDTH = (short) ( LAYERSIZEVALUE.value.sizeH ) ; 
                 __context__.SourceCodeLine = 938;
-                POSDIMLIST [ IDX] . PRVHEIGHT = (short) ( LSV.value.sizeV ) ; 
+                POSDIMLIST [ IDX] . PRVHEIGHT = (short) ( LAYERSIZEVALUE.value.sizeV ) ; 
                 __context__.SourceCodeLine = 939;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PRVWIDTH_FB[IDX].Value != POSDIMLIST[ IDX ].PRVWIDTH ))  ) ) 
                     { 
@@ -164,9 +164,9 @@ public void SIZECALLBACK (  libAnalogway.ResponseStruct RESP )
             else 
                 {
                 __context__.SourceCodeLine = 952;
-                POSDIMLIST [ IDX] . PRGWIDTH = (short) ( LSV.value.sizeH ) ; 
+                POSDIMLIST [ IDX] . PRGWIDTH = (short) ( LAYERSIZEVALUE.value.sizeH ) ; 
                 __context__.SourceCodeLine = 953;
-                POSDIMLIST [ IDX] . PRGHEIGHT = (short) ( LSV.value.sizeV ) ; 
+                POSDIMLIST [ IDX] . PRGHEIGHT = (short) ( LAYERSIZEVALUE.value.sizeV ) ; 
                 __context__.SourceCodeLine = 954;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( PRGWIDTH_FB[IDX].Value != POSDIMLIST[ IDX ].PRGWIDTH ))  ) ) 
                     { 
@@ -293,8 +293,8 @@ public void POSITIONCALLBACK (  libAnalogway.ResponseStruct RESP )
     
     ushort PREVIEW = 0;
     
-    libAnalogway.json.layers.LayerPositionValue LPV;
-    LPV  = new libAnalogway.json.layers.LayerPositionValue();
+    libAnalogway.json.layers.LayerPositionValue LAYERPOSITIONVALUE;
+    LAYERPOSITIONVALUE  = new libAnalogway.json.layers.LayerPositionValue();
     
     CrestronString POSLOADED;
     POSLOADED  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
@@ -318,14 +318,14 @@ public void POSITIONCALLBACK (  libAnalogway.ResponseStruct RESP )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( RESP.value ) > 10 ))  ) ) 
             { 
             __context__.SourceCodeLine = 1022;
-            LPV . deserialize ( RESP . value . ToString( )) ; 
+            LAYERPOSITIONVALUE . deserialize ( RESP . value . ToString( )) ; 
             __context__.SourceCodeLine = 1023;
             if ( Functions.TestForTrue  ( ( PREVIEW)  ) ) 
                 { 
                 __context__.SourceCodeLine = 1026;
-                POSDIMLIST [ IDX] . PRVTOP = (short) ( LPV.value.posV ) ; 
+                POSDIMLIST [ IDX] . PRVTOP = (short) ( LAYERPOSITIONVALUE.value.posV ) ; 
                 __context__.SourceCodeLine = 1027;
-                POSDIMLIST [ IDX] . PRVLEFT = (short) ( LPV.value.posH ) ; 
+                POSDIMLIST [ IDX] . PRVLEFT = (short) ( LAYERPOSITIONVALUE.value.posH ) ; 
                 __context__.SourceCodeLine = 1028;
                 POS = (short) ( libAnalogway.AnalogwayInterface.calculatePos( POSDIMLIST [ IDX ] .PRVTOP , POSDIMLIST [ IDX ] .PRVHEIGHT ) ) ; 
                 __context__.SourceCodeLine = 1029;
@@ -349,9 +349,9 @@ public void POSITIONCALLBACK (  libAnalogway.ResponseStruct RESP )
             else 
                 {
                 __context__.SourceCodeLine = 1038;
-                POSDIMLIST [ IDX] . PRGTOP = (short) ( LPV.value.posV ) ; 
+                POSDIMLIST [ IDX] . PRGTOP = (short) ( LAYERPOSITIONVALUE.value.posV ) ; 
                 __context__.SourceCodeLine = 1039;
-                POSDIMLIST [ IDX] . PRGLEFT = (short) ( LPV.value.posH ) ; 
+                POSDIMLIST [ IDX] . PRGLEFT = (short) ( LAYERPOSITIONVALUE.value.posH ) ; 
                 __context__.SourceCodeLine = 1040;
                 POS = (short) ( libAnalogway.AnalogwayInterface.calculatePos( POSDIMLIST [ IDX ] .PRGTOP , POSDIMLIST [ IDX ] .PRGHEIGHT ) ) ; 
                 __context__.SourceCodeLine = 1041;
@@ -457,17 +457,17 @@ public void BORDERCALLBACK (  libAnalogway.ResponseStruct RESP )
     
     ushort PREVIEW = 0;
     
-    libAnalogway.json.layers.LayerBorderValue LBV;
-    LBV  = new libAnalogway.json.layers.LayerBorderValue();
+    libAnalogway.json.layers.LayerBorderValue LAYERBORDERVALUE;
+    LAYERBORDERVALUE  = new libAnalogway.json.layers.LayerBorderValue();
     
     try
     {
     SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
     
     __context__.SourceCodeLine = 1091;
-    LBV . deserialize ( RESP . value . ToString( )) ; 
+    LAYERBORDERVALUE . deserialize ( RESP . value . ToString( )) ; 
     __context__.SourceCodeLine = 1092;
-    ENABLED = (ushort) ( LBV.hasStyle( "EDGE" ) ) ; 
+    ENABLED = (ushort) ( LAYERBORDERVALUE.hasStyle( "EDGE" ) ) ; 
     __context__.SourceCodeLine = 1093;
     POSLOADED  = (CrestronString) ( RESP . dataElts [ 0 ] . ToString( )  ) ; 
     __context__.SourceCodeLine = 1094;
