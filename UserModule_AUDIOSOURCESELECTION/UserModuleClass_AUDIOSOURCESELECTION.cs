@@ -386,7 +386,7 @@ namespace UserModule_AUDIOSOURCESELECTION
                         else 
                             {
                             __context__.SourceCodeLine = 233;
-                            ERR (  __context__ , (CrestronString)"Unknown audio source value", (CrestronString)"") ; 
+                            ERR (  __context__ , "Unknown audio source value", "") ; 
                             }
                         
                         }
@@ -415,7 +415,7 @@ namespace UserModule_AUDIOSOURCESELECTION
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
                 __context__.SourceCodeLine = 246;
-                SETSOURCE (  __context__ , (CrestronString)"NONE") ; 
+                SETSOURCE (  __context__ , "NONE") ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
@@ -432,7 +432,7 @@ namespace UserModule_AUDIOSOURCESELECTION
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
             __context__.SourceCodeLine = 247;
-            SETSOURCE (  __context__ , (CrestronString)"IN1") ; 
+            SETSOURCE (  __context__ , "IN1") ; 
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
@@ -449,7 +449,7 @@ object IN_IN2_OnPush_2 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 248;
-        SETSOURCE (  __context__ , (CrestronString)"IN2") ; 
+        SETSOURCE (  __context__ , "IN2") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -466,7 +466,7 @@ object IN_IN3_OnPush_3 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 249;
-        SETSOURCE (  __context__ , (CrestronString)"IN3") ; 
+        SETSOURCE (  __context__ , "IN3") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -483,7 +483,7 @@ object IN_IN4_OnPush_4 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 250;
-        SETSOURCE (  __context__ , (CrestronString)"IN4") ; 
+        SETSOURCE (  __context__ , "IN4") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -500,7 +500,7 @@ object IN_IN5_OnPush_5 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 251;
-        SETSOURCE (  __context__ , (CrestronString)"IN5") ; 
+        SETSOURCE (  __context__ , "IN5") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -517,7 +517,7 @@ object IN_IN6_OnPush_6 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 252;
-        SETSOURCE (  __context__ , (CrestronString)"IN6") ; 
+        SETSOURCE (  __context__ , "IN6") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -534,7 +534,7 @@ object IN_IN7_OnPush_7 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 253;
-        SETSOURCE (  __context__ , (CrestronString)"IN7") ; 
+        SETSOURCE (  __context__ , "IN7") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -551,7 +551,7 @@ object IN_IN8_OnPush_8 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 254;
-        SETSOURCE (  __context__ , (CrestronString)"IN8") ; 
+        SETSOURCE (  __context__ , "IN8") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -568,7 +568,7 @@ object IN_IN9_OnPush_9 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 255;
-        SETSOURCE (  __context__ , (CrestronString)"IN9") ; 
+        SETSOURCE (  __context__ , "IN9") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -585,7 +585,7 @@ object IN_IN10_OnPush_10 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 256;
-        SETSOURCE (  __context__ , (CrestronString)"IN10") ; 
+        SETSOURCE (  __context__ , "IN10") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -602,7 +602,7 @@ object IN_IN_DANTE_CH1_8_OnPush_11 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 257;
-        SETSOURCE (  __context__ , (CrestronString)"IN_DANTE_CH1_8") ; 
+        SETSOURCE (  __context__ , "IN_DANTE_CH1_8") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -619,7 +619,7 @@ object IN_IN_DANTE_CH9_16_OnPush_12 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 258;
-        SETSOURCE (  __context__ , (CrestronString)"IN_DANTE_CH9_16") ; 
+        SETSOURCE (  __context__ , "IN_DANTE_CH9_16") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -636,7 +636,7 @@ object IN_IN_DANTE_CH17_24_OnPush_13 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 259;
-        SETSOURCE (  __context__ , (CrestronString)"IN_DANTE_CH17_24") ; 
+        SETSOURCE (  __context__ , "IN_DANTE_CH17_24") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -653,7 +653,7 @@ object IN_IN_DANTE_CH25_32_OnPush_14 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 260;
-        SETSOURCE (  __context__ , (CrestronString)"IN_DANTE_CH25_32") ; 
+        SETSOURCE (  __context__ , "IN_DANTE_CH25_32") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -670,7 +670,7 @@ object IN_IN_ANALOG_1_OnPush_15 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 261;
-        SETSOURCE (  __context__ , (CrestronString)"IN_ANALOG_1") ; 
+        SETSOURCE (  __context__ , "IN_ANALOG_1") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -687,7 +687,7 @@ object IN_IN_ANALOG_2_OnPush_16 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 262;
-        SETSOURCE (  __context__ , (CrestronString)"IN_ANALOG_2") ; 
+        SETSOURCE (  __context__ , "IN_ANALOG_2") ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1010,7 +1010,7 @@ object VIDEO_OUT_1_REAL_FB_OnChange_35 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 283;
-        ((CrestronString)VIDEO_OUT_1_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_1_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_OUT_1_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_1_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1027,7 +1027,7 @@ object VIDEO_OUT_2_REAL_FB_OnChange_36 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 284;
-        ((CrestronString)VIDEO_OUT_2_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_2_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_OUT_2_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_2_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1044,7 +1044,7 @@ object VIDEO_OUT_3_REAL_FB_OnChange_37 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 285;
-        ((CrestronString)VIDEO_OUT_3_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_3_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_OUT_3_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_3_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1061,7 +1061,7 @@ object VIDEO_OUT_4_REAL_FB_OnChange_38 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 286;
-        ((CrestronString)VIDEO_OUT_4_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_4_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_OUT_4_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_4_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1078,7 +1078,7 @@ object VIDEO_OUT_5_REAL_FB_OnChange_39 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 287;
-        ((CrestronString)VIDEO_OUT_5_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_5_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_OUT_5_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_5_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1095,7 +1095,7 @@ object VIDEO_OUT_6_REAL_FB_OnChange_40 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 288;
-        ((CrestronString)VIDEO_OUT_6_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_6_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_OUT_6_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_OUT_6_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1112,7 +1112,7 @@ object VIDEO_MULTIVIEWER_REAL_FB_OnChange_41 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 289;
-        ((CrestronString)VIDEO_MULTIVIEWER_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_MULTIVIEWER_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_MULTIVIEWER_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_MULTIVIEWER_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1129,7 +1129,7 @@ object DANTE_CH1_8_REAL_FB_OnChange_42 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 290;
-        ((CrestronString)DANTE_CH1_8_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH1_8_REAL_FB  .UshortValue ))  ) ; 
+        DANTE_CH1_8_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH1_8_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1146,7 +1146,7 @@ object DANTE_CH9_16_REAL_FB_OnChange_43 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 291;
-        ((CrestronString)DANTE_CH9_16_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH9_16_REAL_FB  .UshortValue ))  ) ; 
+        DANTE_CH9_16_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH9_16_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1163,7 +1163,7 @@ object DANTE_CH17_24_REAL_FB_OnChange_44 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 292;
-        ((CrestronString)DANTE_CH17_24_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH17_24_REAL_FB  .UshortValue ))  ) ; 
+        DANTE_CH17_24_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH17_24_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1180,7 +1180,7 @@ object DANTE_CH25_32_REAL_FB_OnChange_45 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 293;
-        ((CrestronString)DANTE_CH25_32_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH25_32_REAL_FB  .UshortValue ))  ) ; 
+        DANTE_CH25_32_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( DANTE_CH25_32_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1197,7 +1197,7 @@ object ANALOG_1_REAL_FB_OnChange_46 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 294;
-        ((CrestronString)ANALOG_1_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( ANALOG_1_REAL_FB  .UshortValue ))  ) ; 
+        ANALOG_1_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( ANALOG_1_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1214,7 +1214,7 @@ object ANALOG_2_REAL_FB_OnChange_47 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 295;
-        ((CrestronString)ANALOG_2_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( ANALOG_2_REAL_FB  .UshortValue ))  ) ; 
+        ANALOG_2_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( ANALOG_2_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1231,7 +1231,7 @@ object VIDEO_MONITORING_REAL_FB_OnChange_48 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 296;
-        ((CrestronString)VIDEO_MONITORING_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_MONITORING_REAL_FB  .UshortValue ))  ) ; 
+        VIDEO_MONITORING_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( VIDEO_MONITORING_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1248,7 +1248,7 @@ object SCREEN_1_AUDIOLAYER_PREV_REAL_FB_OnChange_49 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 297;
-        ((CrestronString)SCREEN_1_AUDIOLAYER_PREV_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( SCREEN_1_AUDIOLAYER_PREV_REAL_FB  .UshortValue ))  ) ; 
+        SCREEN_1_AUDIOLAYER_PREV_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( SCREEN_1_AUDIOLAYER_PREV_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1265,7 +1265,7 @@ object SCREEN_1_AUDIOLAYER_PROG_REAL_FB_OnChange_50 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 298;
-        ((CrestronString)SCREEN_1_AUDIOLAYER_PROG_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( SCREEN_1_AUDIOLAYER_PROG_REAL_FB  .UshortValue ))  ) ; 
+        SCREEN_1_AUDIOLAYER_PROG_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( SCREEN_1_AUDIOLAYER_PROG_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1282,7 +1282,7 @@ object AUX_1_AUDIOLAYER_PREV_REAL_FB_OnChange_51 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 299;
-        ((CrestronString)AUX_1_AUDIOLAYER_PREV_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( AUX_1_AUDIOLAYER_PREV_REAL_FB  .UshortValue ))  ) ; 
+        AUX_1_AUDIOLAYER_PREV_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( AUX_1_AUDIOLAYER_PREV_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -1299,7 +1299,7 @@ object AUX_1_AUDIOLAYER_PROG_REAL_FB_OnChange_52 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__args__);
         __context__.SourceCodeLine = 300;
-        ((CrestronString)AUX_1_AUDIOLAYER_PROG_SELECTED_NAME) . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( AUX_1_AUDIOLAYER_PROG_REAL_FB  .UshortValue ))  ) ; 
+        AUX_1_AUDIOLAYER_PROG_SELECTED_NAME . UpdateValue ( GETDIRECTROUTINGAUDIONAMEFROMVALUE (  __context__ , (ushort)( AUX_1_AUDIOLAYER_PROG_REAL_FB  .UshortValue ))  ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }

@@ -16,7 +16,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 __context__.SourceCodeLine = 407;
                 VALUE = (ushort) ( libAnalogway.AnalogwayInterface.isValueTrue( RESP.value.ToString() ) ) ; 
                 __context__.SourceCodeLine = 409;
-                if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                     { 
                     __context__.SourceCodeLine = 410;
                     IN1_SDI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -25,7 +25,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 else 
                     {
                     __context__.SourceCodeLine = 411;
-                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                         { 
                         __context__.SourceCodeLine = 412;
                         IN1_HDMI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -34,7 +34,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     else 
                         {
                         __context__.SourceCodeLine = 413;
-                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                             { 
                             __context__.SourceCodeLine = 414;
                             IN2_SDI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -43,7 +43,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         else 
                             {
                             __context__.SourceCodeLine = 415;
-                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 416;
                                 IN2_HDMI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -52,7 +52,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                             else 
                                 {
                                 __context__.SourceCodeLine = 417;
-                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN3_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN3_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 418;
                                     IN3_SDI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -61,7 +61,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                 else 
                                     {
                                     __context__.SourceCodeLine = 419;
-                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN4_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN4_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 420;
                                         IN4_SDI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -70,7 +70,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                     else 
                                         {
                                         __context__.SourceCodeLine = 421;
-                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN5_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN5_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 422;
                                             IN5_HDMI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -79,7 +79,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                         else 
                                             {
                                             __context__.SourceCodeLine = 423;
-                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN6_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN6_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 424;
                                                 IN6_HDMI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -88,7 +88,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                             else 
                                                 {
                                                 __context__.SourceCodeLine = 425;
-                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN7_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN7_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 426;
                                                     IN7_HDMI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -97,7 +97,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                 else 
                                                     {
                                                     __context__.SourceCodeLine = 427;
-                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN8_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN8_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 428;
                                                         IN8_HDMI_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -106,7 +106,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                     else 
                                                         {
                                                         __context__.SourceCodeLine = 429;
-                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN9_DP_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN9_DP_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 430;
                                                             IN9_DP_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -115,7 +115,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                         else 
                                                             {
                                                             __context__.SourceCodeLine = 431;
-                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN10_DP_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN10_DP_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 432;
                                                                 IN10_DP_EMBEDDED_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -124,7 +124,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                             else 
                                                                 {
                                                                 __context__.SourceCodeLine = 433;
-                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH1_8" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH1_8" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 434;
                                                                     IN_DANTE_CH1_8_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -133,7 +133,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                 else 
                                                                     {
                                                                     __context__.SourceCodeLine = 435;
-                                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH9_16" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH9_16" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                         { 
                                                                         __context__.SourceCodeLine = 436;
                                                                         IN_DANTE_CH9_16_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -142,7 +142,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                     else 
                                                                         {
                                                                         __context__.SourceCodeLine = 437;
-                                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH17_24" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH17_24" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                             { 
                                                                             __context__.SourceCodeLine = 438;
                                                                             IN_DANTE_CH17_24_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -151,7 +151,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                         else 
                                                                             {
                                                                             __context__.SourceCodeLine = 439;
-                                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH25_32" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH25_32" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                                 { 
                                                                                 __context__.SourceCodeLine = 440;
                                                                                 IN_DANTE_CH25_32_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -160,7 +160,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                             else 
                                                                                 {
                                                                                 __context__.SourceCodeLine = 441;
-                                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_1" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_1" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                                     { 
                                                                                     __context__.SourceCodeLine = 442;
                                                                                     IN_ANALOG_1_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -169,7 +169,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                                 else 
                                                                                     {
                                                                                     __context__.SourceCodeLine = 443;
-                                                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_2" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_2" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                                         { 
                                                                                         __context__.SourceCodeLine = 444;
                                                                                         IN_ANALOG_2_AVAILABLE_FB.Value = (ushort) ( VALUE ) ; 
@@ -497,7 +497,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
             __context__.SourceCodeLine = 450;
             VALUE = (ushort) ( libAnalogway.AnalogwayInterface.isValueTrue( RESP.value.ToString() ) ) ; 
             __context__.SourceCodeLine = 452;
-            if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                 { 
                 __context__.SourceCodeLine = 453;
                 IN1_SDI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -506,7 +506,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
             else 
                 {
                 __context__.SourceCodeLine = 454;
-                if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.Find( "IN1_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                     { 
                     __context__.SourceCodeLine = 455;
                     IN1_HDMI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -515,7 +515,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 else 
                     {
                     __context__.SourceCodeLine = 456;
-                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                         { 
                         __context__.SourceCodeLine = 457;
                         IN2_SDI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -524,7 +524,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                     else 
                         {
                         __context__.SourceCodeLine = 458;
-                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN2_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                             { 
                             __context__.SourceCodeLine = 459;
                             IN2_HDMI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -533,7 +533,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         else 
                             {
                             __context__.SourceCodeLine = 460;
-                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN3_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN3_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 461;
                                 IN3_SDI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -542,7 +542,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                             else 
                                 {
                                 __context__.SourceCodeLine = 462;
-                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN4_SDI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN4_SDI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                     { 
                                     __context__.SourceCodeLine = 463;
                                     IN4_SDI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -551,7 +551,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                 else 
                                     {
                                     __context__.SourceCodeLine = 464;
-                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN5_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN5_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 465;
                                         IN5_HDMI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -560,7 +560,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                     else 
                                         {
                                         __context__.SourceCodeLine = 466;
-                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN6_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN6_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                             { 
                                             __context__.SourceCodeLine = 467;
                                             IN6_HDMI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -569,7 +569,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                         else 
                                             {
                                             __context__.SourceCodeLine = 468;
-                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN7_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN7_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                 { 
                                                 __context__.SourceCodeLine = 469;
                                                 IN7_HDMI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -578,7 +578,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                             else 
                                                 {
                                                 __context__.SourceCodeLine = 470;
-                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN8_HDMI_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN8_HDMI_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                     { 
                                                     __context__.SourceCodeLine = 471;
                                                     IN8_HDMI_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -587,7 +587,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                 else 
                                                     {
                                                     __context__.SourceCodeLine = 472;
-                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN9_DP_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN9_DP_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                         { 
                                                         __context__.SourceCodeLine = 473;
                                                         IN9_DP_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -596,7 +596,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                     else 
                                                         {
                                                         __context__.SourceCodeLine = 474;
-                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN10_DP_EMBEDDED" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN10_DP_EMBEDDED" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                             { 
                                                             __context__.SourceCodeLine = 475;
                                                             IN10_DP_EMBEDDED_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -605,7 +605,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                         else 
                                                             {
                                                             __context__.SourceCodeLine = 476;
-                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH1_8" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH1_8" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                 { 
                                                                 __context__.SourceCodeLine = 477;
                                                                 IN_DANTE_CH1_8_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -614,7 +614,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                             else 
                                                                 {
                                                                 __context__.SourceCodeLine = 478;
-                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH9_16" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH9_16" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                     { 
                                                                     __context__.SourceCodeLine = 479;
                                                                     IN_DANTE_CH9_16_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -623,7 +623,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                 else 
                                                                     {
                                                                     __context__.SourceCodeLine = 480;
-                                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH17_24" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                    if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH17_24" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                         { 
                                                                         __context__.SourceCodeLine = 481;
                                                                         IN_DANTE_CH17_24_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -632,7 +632,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                     else 
                                                                         {
                                                                         __context__.SourceCodeLine = 482;
-                                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH25_32" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                        if ( Functions.TestForTrue  ( ( Functions.Find( "IN_DANTE_CH25_32" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                             { 
                                                                             __context__.SourceCodeLine = 483;
                                                                             IN_DANTE_CH25_32_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -641,7 +641,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                         else 
                                                                             {
                                                                             __context__.SourceCodeLine = 484;
-                                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_1" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                            if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_1" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                                 { 
                                                                                 __context__.SourceCodeLine = 485;
                                                                                 IN_ANALOG_1_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 
@@ -650,7 +650,7 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                                                                             else 
                                                                                 {
                                                                                 __context__.SourceCodeLine = 486;
-                                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_2" , (CrestronString)( RESP.dataElts[ 0 ] ) ) )  ) ) 
+                                                                                if ( Functions.TestForTrue  ( ( Functions.Find( "IN_ANALOG_2" , RESP.dataElts[ 0 ] ) )  ) ) 
                                                                                     { 
                                                                                     __context__.SourceCodeLine = 487;
                                                                                     IN_ANALOG_2_AUDIOPRESENCE_FB.Value = (ushort) ( VALUE ) ; 

@@ -1,7 +1,6 @@
 using System;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using UserModule_MIDRA_AUDIO_V1_2;
 namespace UserModule_MIDRA_AUDIO_V1_2
 {
     public partial class UserModuleClass_MIDRA_AUDIO_V1_2 : SplusObject

@@ -290,15 +290,15 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 __context__.SourceCodeLine = 740;
                 STR . UpdateValue ( "DeviceObject/audio/$input/@items/" + INPUTTABLE [ IDX ] + "/status/@props/isAvailable"  ) ; 
                 __context__.SourceCodeLine = 741;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 742;
                 STR . UpdateValue ( "DeviceObject/audio/$input/@items/" + INPUTTABLE [ IDX ] + "/status/@props/isAudioDetected"  ) ; 
                 __context__.SourceCodeLine = 743;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 744;
                 STR . UpdateValue ( "DeviceObject/audio/$input/@items/" + INPUTTABLE [ IDX ] + "/$channel/@items/1/control/@props/mute"  ) ; 
                 __context__.SourceCodeLine = 745;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 738;
                 }
             
@@ -311,15 +311,15 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 __context__.SourceCodeLine = 749;
                 STR . UpdateValue ( "DeviceObject/audio/$output/@items/" + OUTPUTTABLE [ IDX ] + "/status/@props/isAvailable"  ) ; 
                 __context__.SourceCodeLine = 750;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 751;
                 STR . UpdateValue ( "DeviceObject/audio/$output/@items/" + OUTPUTTABLE [ IDX ] + "/$channel/@items/1/control/@props/mute"  ) ; 
                 __context__.SourceCodeLine = 752;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 753;
                 STR . UpdateValue ( "DeviceObject/audio/$output/@items/" + OUTPUTTABLE [ IDX ] + "/status/@props/source"  ) ; 
                 __context__.SourceCodeLine = 754;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 747;
                 }
             
@@ -332,14 +332,14 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                 __context__.SourceCodeLine = 758;
                 STR . UpdateValue ( "DeviceObject/$output/@items/" + Functions.ItoA( (int)( IDX ) ) + "/audio/control/@props/mode"  ) ; 
                 __context__.SourceCodeLine = 759;
-                SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+                SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
                 __context__.SourceCodeLine = 756;
                 }
             
             __context__.SourceCodeLine = 762;
             STR . UpdateValue ( "DeviceObject/$output/@items/MTVW/audio/control/@props/mode"  ) ; 
             __context__.SourceCodeLine = 763;
-            SENDTODEVICE (  __context__ , (CrestronString)libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
+            SENDTODEVICE (  __context__ , libAnalogway.AnalogwayInterface.buildGetFunction( STR.ToString() ) ) ; 
             
             }
             

@@ -94,7 +94,7 @@ namespace UserModule_MIDRA_AUX_V1_2
             __context__.SourceCodeLine = 498;
             TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/transition/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/xTake\", \"value\":true}" ) ; 
             __context__.SourceCodeLine = 499;
-            SENDTODEVICE (  __context__ , (CrestronString)( TOSEND )) ; 
+            SENDTODEVICE (  __context__ , TOSEND) ; 
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
@@ -116,7 +116,7 @@ object CUT_CMD_OnPush_2( Object __EventInfo__ )
         __context__.SourceCodeLine = 504;
         TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/transition/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/xCut\", \"value\":true}" ) ; 
         __context__.SourceCodeLine = 505;
-        SENDTODEVICE (  __context__ , (CrestronString)( TOSEND )) ; 
+        SENDTODEVICE (  __context__ , TOSEND) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -132,7 +132,7 @@ object PRVSOURCE_CMD_OnChange_3( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 507;
-        SETSOURCE (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( PRVSOURCE_CMD  .UshortValue )) ; 
+        SETSOURCE (  __context__ , PREVIEWPOSITION, (ushort)( PRVSOURCE_CMD  .UshortValue )) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -149,7 +149,7 @@ object PRGSOURCE_CMD_OnChange_4( Object __EventInfo__ )
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             __context__.SourceCodeLine = 508;
-            SETSOURCE (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( PRGSOURCE_CMD  .UshortValue )) ; 
+            SETSOURCE (  __context__ , PROGRAMPOSITION, (ushort)( PRGSOURCE_CMD  .UshortValue )) ; 
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
@@ -183,7 +183,7 @@ object AUDIO_PREVIEW_CMD_OnChange_6( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 511;
-        SETAUDIOLAYERSOURCE (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( AUDIO_PREVIEW_CMD  .UshortValue )) ; 
+        SETAUDIOLAYERSOURCE (  __context__ , PREVIEWPOSITION, (ushort)( AUDIO_PREVIEW_CMD  .UshortValue )) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -200,7 +200,7 @@ object AUDIO_PROGRAM_CMD_OnChange_7( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 512;
-        SETAUDIOLAYERSOURCE (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( AUDIO_PROGRAM_CMD  .UshortValue )) ; 
+        SETAUDIOLAYERSOURCE (  __context__ , PROGRAMPOSITION, (ushort)( AUDIO_PROGRAM_CMD  .UshortValue )) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -239,7 +239,7 @@ object TAKE_ENABLETOGGLEMODE_CMD_OnPush_8( Object __EventInfo__ )
         __context__.SourceCodeLine = 523;
         TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/transition/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/enablePresetToggle\", \"value\":" + FORCEDATA  + "}" ) ; 
         __context__.SourceCodeLine = 524;
-        SENDTODEVICE (  __context__ , (CrestronString)( TOSEND )) ; 
+        SENDTODEVICE (  __context__ , TOSEND) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
@@ -346,7 +346,7 @@ public void LABELCALLBACK ( libAnalogway.ResponseStruct RESP )
         SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
         
         __context__.SourceCodeLine = 205;
-        ((CrestronString)AUXLABEL_TXT [ 1 ]) . UpdateValue ( libAnalogway . AnalogwayInterface . extractValueString( RESP.value.ToString())) ; 
+        AUXLABEL_TXT [ 1 ] . UpdateValue ( libAnalogway . AnalogwayInterface . extractValueString( RESP.value.ToString())) ; 
         
     }
     finally { ObjectFinallyHandler(); }
@@ -391,9 +391,9 @@ public void TBARSTATECALLBACK ( libAnalogway.ResponseStruct RESP )
         if ( Functions.TestForTrue  ( ( Functions.Find( "AT_UP" , SENDERNAME ))  ) ) 
             { 
             __context__.SourceCodeLine = 223;
-            PREVIEWPOSITION  = (CrestronString)( "DOWN" ) ; 
+            PREVIEWPOSITION  = "DOWN" ; 
             __context__.SourceCodeLine = 224;
-            PROGRAMPOSITION  = (CrestronString)( "UP" ) ; 
+            PROGRAMPOSITION  = "UP" ; 
             __context__.SourceCodeLine = 225;
             FOUNDBAR = (ushort) ( 1 ) ; 
             __context__.SourceCodeLine = 226;
@@ -406,9 +406,9 @@ public void TBARSTATECALLBACK ( libAnalogway.ResponseStruct RESP )
             if ( Functions.TestForTrue  ( ( Functions.Find( "AT_DOWN" , SENDERNAME ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 230;
-                PREVIEWPOSITION  = (CrestronString)( "UP" ) ; 
+                PREVIEWPOSITION  = "UP" ; 
                 __context__.SourceCodeLine = 231;
-                PROGRAMPOSITION  = (CrestronString)( "DOWN" ) ; 
+                PROGRAMPOSITION  = "DOWN" ; 
                 __context__.SourceCodeLine = 232;
                 FOUNDBAR = (ushort) ( 1 ) ; 
                 __context__.SourceCodeLine = 233;

@@ -24,7 +24,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( I <= LAYERCOUNT_FB.Value ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 1405;
-                    SETLAYERTOP (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( I ), (short)( (PRGTOP_CMD[ I ].ShortValue + (PRGHEIGHT_FB[ I ].Value / 2)) )) ; 
+                    SETLAYERTOP (  __context__ , PROGRAMPOSITION, (ushort)( I ), (short)( (PRGTOP_CMD[ I ].ShortValue + (PRGHEIGHT_FB[ I ].Value / 2)) )) ; 
                     } 
                 
                 else 
@@ -58,7 +58,7 @@ namespace UserModule_MIDRA_SCREEN_V1_2
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( I <= LAYERCOUNT_FB.Value ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 1415;
-                SETLAYERLEFT (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( I ), (short)( (PRVLEFT_CMD[ I ].ShortValue + (PRVWIDTH_FB[ I ].Value / 2)) )) ; 
+                SETLAYERLEFT (  __context__ , PREVIEWPOSITION, (ushort)( I ), (short)( (PRVLEFT_CMD[ I ].ShortValue + (PRVWIDTH_FB[ I ].Value / 2)) )) ; 
                 } 
             
             else 
@@ -92,7 +92,7 @@ private object PRGLEFT_CMD_OnChange_13(Object __EventInfo__)
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( I <= LAYERCOUNT_FB.Value ))  ) ) 
             { 
             __context__.SourceCodeLine = 1425;
-            SETLAYERLEFT (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( I ), (short)( (PRGLEFT_CMD[ I ].ShortValue + (PRGWIDTH_FB[ I ].Value / 2)) )) ; 
+            SETLAYERLEFT (  __context__ , PROGRAMPOSITION, (ushort)( I ), (short)( (PRGLEFT_CMD[ I ].ShortValue + (PRGWIDTH_FB[ I ].Value / 2)) )) ; 
             } 
         
         else 
@@ -118,7 +118,7 @@ private object PRVBGSOURCE_CMD_OnChange_14(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1429;
-        SETBACKGROUNDSOURCE (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( PRVBGSOURCE_CMD . UshortValue )) ; 
+        SETBACKGROUNDSOURCE (  __context__ , PREVIEWPOSITION, (ushort)( PRVBGSOURCE_CMD . UshortValue )) ; 
         
         
     }
@@ -137,7 +137,7 @@ private object PRGBGSOURCE_CMD_OnChange_15(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1430;
-        SETBACKGROUNDSOURCE (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( PRGBGSOURCE_CMD . UshortValue )) ; 
+        SETBACKGROUNDSOURCE (  __context__ , PROGRAMPOSITION, (ushort)( PRGBGSOURCE_CMD . UshortValue )) ; 
         
         
     }
@@ -156,7 +156,7 @@ private object PRVFGSOURCE_CMD_OnChange_16(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1431;
-        SETFOREGROUNDSOURCE (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( PRVFGSOURCE_CMD . UshortValue )) ; 
+        SETFOREGROUNDSOURCE (  __context__ , PREVIEWPOSITION, (ushort)( PRVFGSOURCE_CMD . UshortValue )) ; 
         
         
     }
@@ -175,7 +175,7 @@ private object PRGFGSOURCE_CMD_OnChange_17(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1432;
-        SETFOREGROUNDSOURCE (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( PRGFGSOURCE_CMD . UshortValue )) ; 
+        SETFOREGROUNDSOURCE (  __context__ , PROGRAMPOSITION, (ushort)( PRGFGSOURCE_CMD . UshortValue )) ; 
         
         
     }
@@ -199,13 +199,13 @@ private object PRVFGTOP_CMD_OnChange_18(Object __EventInfo__)
         if ( Functions.TestForTrue  ( ( PRVFGSOURCE_FB.Value)  ) ) 
             { 
             __context__.SourceCodeLine = 1437;
-            SETFOREGROUNDTOP (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( (PRVFGTOP_CMD.UshortValue + (FOREGROUND.PRVHEIGHT / 2)) )) ; 
+            SETFOREGROUNDTOP (  __context__ , PREVIEWPOSITION, (ushort)( (PRVFGTOP_CMD.UshortValue + (FOREGROUND.PRVHEIGHT / 2)) )) ; 
             } 
         
         else 
             { 
             __context__.SourceCodeLine = 1439;
-            SETFOREGROUNDTOP (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( (PRVFGTOP_CMD.UshortValue + 135) )) ; 
+            SETFOREGROUNDTOP (  __context__ , PREVIEWPOSITION, (ushort)( (PRVFGTOP_CMD.UshortValue + 135) )) ; 
             } 
         
         
@@ -230,13 +230,13 @@ private object PRGFGTOP_CMD_OnChange_19(Object __EventInfo__)
         if ( Functions.TestForTrue  ( ( PRGFGSOURCE_FB.Value)  ) ) 
             { 
             __context__.SourceCodeLine = 1445;
-            SETFOREGROUNDTOP (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( (PRGFGTOP_CMD.UshortValue + (FOREGROUND.PRGHEIGHT / 2)) )) ; 
+            SETFOREGROUNDTOP (  __context__ , PROGRAMPOSITION, (ushort)( (PRGFGTOP_CMD.UshortValue + (FOREGROUND.PRGHEIGHT / 2)) )) ; 
             } 
         
         else 
             { 
             __context__.SourceCodeLine = 1447;
-            SETFOREGROUNDTOP (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( (PRGFGTOP_CMD.UshortValue + 135) )) ; 
+            SETFOREGROUNDTOP (  __context__ , PROGRAMPOSITION, (ushort)( (PRGFGTOP_CMD.UshortValue + 135) )) ; 
             } 
         
         
@@ -261,13 +261,13 @@ private object PRVFGLEFT_CMD_OnChange_20(Object __EventInfo__)
         if ( Functions.TestForTrue  ( ( PRVFGSOURCE_FB.Value)  ) ) 
             { 
             __context__.SourceCodeLine = 1453;
-            SETFOREGROUNDLEFT (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( (PRVFGLEFT_CMD.UshortValue + (FOREGROUND.PRVWIDTH / 2)) )) ; 
+            SETFOREGROUNDLEFT (  __context__ , PREVIEWPOSITION, (ushort)( (PRVFGLEFT_CMD.UshortValue + (FOREGROUND.PRVWIDTH / 2)) )) ; 
             } 
         
         else 
             { 
             __context__.SourceCodeLine = 1455;
-            SETFOREGROUNDLEFT (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( (PRVFGLEFT_CMD.UshortValue + 240) )) ; 
+            SETFOREGROUNDLEFT (  __context__ , PREVIEWPOSITION, (ushort)( (PRVFGLEFT_CMD.UshortValue + 240) )) ; 
             } 
         
         
@@ -292,13 +292,13 @@ private object PRGFGLEFT_CMD_OnChange_21(Object __EventInfo__)
         if ( Functions.TestForTrue  ( ( PRGFGSOURCE_FB.Value)  ) ) 
             { 
             __context__.SourceCodeLine = 1461;
-            SETFOREGROUNDLEFT (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( (PRGFGLEFT_CMD.UshortValue + (FOREGROUND.PRGWIDTH / 2)) )) ; 
+            SETFOREGROUNDLEFT (  __context__ , PROGRAMPOSITION, (ushort)( (PRGFGLEFT_CMD.UshortValue + (FOREGROUND.PRGWIDTH / 2)) )) ; 
             } 
         
         else 
             { 
             __context__.SourceCodeLine = 1463;
-            SETFOREGROUNDLEFT (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( (PRGFGLEFT_CMD.UshortValue + 240) )) ; 
+            SETFOREGROUNDLEFT (  __context__ , PROGRAMPOSITION, (ushort)( (PRGFGLEFT_CMD.UshortValue + 240) )) ; 
             } 
         
         
@@ -337,7 +337,7 @@ private object AUDIO_PREVIEW_CMD_OnChange_23(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1467;
-        SETAUDIOLAYERSOURCE (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( AUDIO_PREVIEW_CMD . UshortValue )) ; 
+        SETAUDIOLAYERSOURCE (  __context__ , PREVIEWPOSITION, (ushort)( AUDIO_PREVIEW_CMD . UshortValue )) ; 
         
         
     }
@@ -356,7 +356,7 @@ private object AUDIO_PROGRAM_CMD_OnChange_24(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1468;
-        SETAUDIOLAYERSOURCE (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( AUDIO_PROGRAM_CMD . UshortValue )) ; 
+        SETAUDIOLAYERSOURCE (  __context__ , PROGRAMPOSITION, (ushort)( AUDIO_PROGRAM_CMD . UshortValue )) ; 
         
         
     }
@@ -379,7 +379,7 @@ private object ENABLEPREVBORDER_CMD_OnPush_25(Object __EventInfo__)
         __context__.SourceCodeLine = 1474;
         BORDERTYPE  .UpdateValue ( "\"EDGE\""  ) ; 
         __context__.SourceCodeLine = 1475;
-        SETBORDER (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( BORDERTYPE )) ; 
+        SETBORDER (  __context__ , PREVIEWPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( BORDERTYPE )) ; 
         
         
     }
@@ -398,7 +398,7 @@ private object DISABLEPREVBORDER_CMD_OnPush_26(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1479;
-        SETBORDER (  __context__ , (CrestronString)( PREVIEWPOSITION ), (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( "" )) ; 
+        SETBORDER (  __context__ , PREVIEWPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( "" )) ; 
         
         
     }
@@ -421,7 +421,7 @@ private object ENABLEPROGBORDER_CMD_OnPush_27(Object __EventInfo__)
         __context__.SourceCodeLine = 1484;
         BORDERTYPE  .UpdateValue ( "\"EDGE\""  ) ; 
         __context__.SourceCodeLine = 1485;
-        SETBORDER (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( BORDERTYPE )) ; 
+        SETBORDER (  __context__ , PROGRAMPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( BORDERTYPE )) ; 
         
         
     }
@@ -440,7 +440,7 @@ private object DISABLEPROGBORDER_CMD_OnPush_28(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1489;
-        SETBORDER (  __context__ , (CrestronString)( PROGRAMPOSITION ), (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( "" )) ; 
+        SETBORDER (  __context__ , PROGRAMPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( "" )) ; 
         
         
     }

@@ -397,7 +397,7 @@ public void SCREENCONTROLSTATECALLBACK ( libAnalogway.ResponseStruct RESP )
                 } 
             
             __context__.SourceCodeLine = 351;
-            ((CrestronString) SCREENLABEL_TXT[ 1 ] ) . UpdateValue ( VALUEJSON . value . props.label ) ; 
+            SCREENLABEL_TXT[ 1 ] . UpdateValue ( VALUEJSON . value . props.label ) ; 
             
             
         }
