@@ -366,7 +366,7 @@ public void TBARSTATECALLBACK ( libAnalogway.ResponseStruct RESP )
         __context__.SourceCodeLine = 212;
         FOUNDBAR = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 213;
-        SENDERNAME  = (CrestronString)( RESP . dataElts[ 0 ]. ToString() ) ; 
+        SENDERNAME  = RESP . dataElts[ 0 ]. ToString() ; 
         __context__.SourceCodeLine = 214;
         if ( Functions.TestForTrue  ( ( Functions.Not( Functions.Find( "$auxiliaryScreen" , SENDERNAME ) ))  ) ) 
             { 
@@ -376,7 +376,7 @@ public void TBARSTATECALLBACK ( libAnalogway.ResponseStruct RESP )
         
         
         __context__.SourceCodeLine = 216;
-        SENDERNAME  = (CrestronString)( RESP . dataElts[ 1 ]. ToString() ) ; 
+        SENDERNAME  = RESP . dataElts[ 1 ]. ToString() ; 
         __context__.SourceCodeLine = 217;
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.TestForTrue  ( ( Functions.Not( Functions.Find( AUXNAME , SENDERNAME ) ))  ) || Functions.TestForTrue( Functions.BoolToInt ( !(  ( Functions.Length( AUXNAME ) == Functions.Length( SENDERNAME ) ) ) ))))  ) ) 
             { 
@@ -386,7 +386,7 @@ public void TBARSTATECALLBACK ( libAnalogway.ResponseStruct RESP )
         
         
         __context__.SourceCodeLine = 220;
-        SENDERNAME  = (CrestronString)( RESP . value. ToString() ) ; 
+        SENDERNAME  = RESP . value. ToString() ; 
         __context__.SourceCodeLine = 221;
         if ( Functions.TestForTrue  ( ( Functions.Find( "AT_UP" , SENDERNAME ))  ) ) 
             { 
@@ -465,7 +465,7 @@ public void SOURCECALLBACK ( libAnalogway.ResponseStruct RESP )
         SplusExecutionContext __context__ = SplusSimplSharpDelegateThreadStartCode();
         
         __context__.SourceCodeLine = 250;
-        SENDERNAME  = (CrestronString)( RESP . dataElts[ 0 ]. ToString() ) ; 
+        SENDERNAME  = RESP . dataElts[ 0 ]. ToString() ; 
         __context__.SourceCodeLine = 251;
         if ( Functions.TestForTrue  ( ( Functions.Find( "PROGRAM" , RESP.value ))  ) ) 
             {
@@ -529,7 +529,7 @@ public void AUDIOMODECALLBACK ( libAnalogway.ResponseStruct RESP )
             __context__.SourceCodeLine = 272;
             VAL = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 274;
-            DEVICEPATH  = (CrestronString)( "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/directRouting/@props/source" ) ; 
+            DEVICEPATH  = "DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/directRouting/@props/source" ; 
             __context__.SourceCodeLine = 275;
             SENDTODEVICE (  __context__ , libAnalogway . AnalogwayInterface . buildGetFunction( DEVICEPATH .ToString())) ; 
             }
@@ -846,7 +846,7 @@ public void AUDIOLAYERCALLBACK ( libAnalogway.ResponseStruct RESP )
         
         
         __context__.SourceCodeLine = 379;
-        LAYER  = (CrestronString)( RESP . dataElts[ 0 ]. ToString() ) ; 
+        LAYER  = RESP . dataElts[ 0 ]. ToString() ; 
         __context__.SourceCodeLine = 380;
         if ( Functions.TestForTrue  ( ( Functions.Find( LAYER , PREVIEWPOSITION ))  ) ) 
             { 
@@ -1126,8 +1126,8 @@ public override object FunctionMain (  object __obj__ )
     CrestronString PREFIX;
     PREFIX  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
     
-    libAnalogway.parser.CallbackRegister CB;
-    CB = new libAnalogway.parser.CallbackRegister();
+    libAnalogway.parser.CallbackRegister CALLBACKREGISTER;
+    CALLBACKREGISTER = new libAnalogway.parser.CallbackRegister();
     
     
     try
@@ -1135,55 +1135,55 @@ public override object FunctionMain (  object __obj__ )
         SplusExecutionContext __context__ = SplusFunctionMainStartCode();
         
         __context__.SourceCodeLine = 536;
-        CB . name  = ( "AnalogwayAux " + AUXNAME ).ToString() ; 
+        CALLBACKREGISTER . name  = ( "AnalogwayAux " + AUXNAME ).ToString() ; 
         __context__.SourceCodeLine = 537;
         WaitForInitializationComplete ( ) ; 
         __context__.SourceCodeLine = 541;
         PREFIX  .UpdateValue ( "\"DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/label\"" )  ; 
         __context__.SourceCodeLine = 542;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 543;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(LABELCALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(LABELCALLBACK) ; 
         __context__.SourceCodeLine = 545;
         PREFIX  .UpdateValue ( "\"DeviceObject/transition/_?_VAL_!_/@items/_?_VAL_!_/status/@props/transition\""  ) ; 
         __context__.SourceCodeLine = 546;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 547;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(TBARSTATECALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(TBARSTATECALLBACK) ; 
         __context__.SourceCodeLine = 549;
         PREFIX  .UpdateValue ( "\"DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/_?_VAL_!_/background/source/@props/content\"" )  ; 
         __context__.SourceCodeLine = 550;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 551;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(SOURCECALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(SOURCECALLBACK) ; 
         __context__.SourceCodeLine = 553;
         PREFIX  .UpdateValue ( "\"DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/@props/mode\"" )  ; 
         __context__.SourceCodeLine = 554;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 555;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(AUDIOMODECALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(AUDIOMODECALLBACK) ; 
         __context__.SourceCodeLine = 557;
         PREFIX  .UpdateValue ( "\"DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/audio/control/directRouting/@props/source\""  ) ; 
         __context__.SourceCodeLine = 558;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 559;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(AUDIODIRECTROUTINGCALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(AUDIODIRECTROUTINGCALLBACK) ; 
         __context__.SourceCodeLine = 561;
         PREFIX  .UpdateValue ( "\"DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/_?_VAL_!_/audio/status/@props/source\"" )  ; 
         __context__.SourceCodeLine = 562;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 563;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(AUDIOLAYERCALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(AUDIOLAYERCALLBACK) ; 
         __context__.SourceCodeLine = 566;
         PREFIX  .UpdateValue ( "\"DeviceObject/transition/$auxiliaryScreen/@items/" + AUXNAME  + "/control/@props/enablePresetToggle\""  ) ; 
         __context__.SourceCodeLine = 567;
-        CB . addParserTemplate ( PREFIX .ToString() ) ; 
+        CALLBACKREGISTER . addParserTemplate ( PREFIX .ToString() ) ; 
         __context__.SourceCodeLine = 568;
-        CB . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(TAKEMODECALLBACK) ; 
+        CALLBACKREGISTER . parserFn  = new libAnalogway.parser.CallbackRegister.CallbackFunction(TAKEMODECALLBACK) ; 
         __context__.SourceCodeLine = 573;
-        CB . retrieveInfoFn  = new libAnalogway.parser.CallbackRegister.RetrieveInfosFunction(REFRESHINFOSCALLBACK) ; 
+        CALLBACKREGISTER . retrieveInfoFn  = new libAnalogway.parser.CallbackRegister.RetrieveInfosFunction(REFRESHINFOSCALLBACK) ; 
         __context__.SourceCodeLine = 574;
-        libAnalogway . AnalogwayInterface . addFunctionRegister ( CB ) ; 
+        libAnalogway . AnalogwayInterface . addFunctionRegister ( CALLBACKREGISTER ) ; 
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }

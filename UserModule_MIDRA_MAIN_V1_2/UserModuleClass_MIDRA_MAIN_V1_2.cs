@@ -637,7 +637,7 @@ object EXTERNMACADDRESS_OnChange_6 ( Object __EventInfo__ )
     
 public override object FunctionMain (  object __obj__ ) 
     {
-        libAnalogway.parser.CallbackRegister callbackregister = new libAnalogway.parser.CallbackRegister();
+        libAnalogway.parser.CallbackRegister CALLBACKREGISTER = new libAnalogway.parser.CallbackRegister();
         try
         {
             SplusExecutionContext __context__ = SplusFunctionMainStartCode();
@@ -645,7 +645,7 @@ public override object FunctionMain (  object __obj__ )
             __context__.SourceCodeLine = 280;
             WaitForInitializationComplete ( ) ; 
             __context__.SourceCodeLine = 281;
-            callbackregister . name = "AnalogwayMain" ; 
+            CALLBACKREGISTER . name = "AnalogwayMain" ; 
             __context__.SourceCodeLine = 282;
             THEMACADDRESS  .UpdateValue ( MACADDRESS  ) ; 
             __context__.SourceCodeLine = 283;
@@ -667,19 +667,19 @@ public override object FunctionMain (  object __obj__ )
             __context__.SourceCodeLine = 292;
             libAnalogway . AnalogwayInterface . onDeviceDataFn = new libAnalogway . AnalogwayInterface . DeviceDataFct ( RETRIEVEDEVICEINTERNALDATACALLBACK ) ; 
             __context__.SourceCodeLine = 294;
-            callbackregister . addParserTemplate ( "\"DeviceObject/system/version/@props\"" ) ; 
+            CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/system/version/@props\"" ) ; 
             __context__.SourceCodeLine = 295;
-            callbackregister . parserFn = new libAnalogway . parser . CallbackRegister.CallbackFunction ( INFOCALLBACK ) ; 
+            CALLBACKREGISTER . parserFn = new libAnalogway . parser . CallbackRegister.CallbackFunction ( INFOCALLBACK ) ; 
             __context__.SourceCodeLine = 296;
-            callbackregister . addParserTemplate ( "\"DeviceObject/system/@props/ready\"" ) ; 
+            CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/system/@props/ready\"" ) ; 
             __context__.SourceCodeLine = 297;
-            callbackregister . parserFn = new libAnalogway . parser . CallbackRegister.CallbackFunction ( ANALOGWAYREADYCALLBACK ) ; 
+            CALLBACKREGISTER . parserFn = new libAnalogway . parser . CallbackRegister.CallbackFunction ( ANALOGWAYREADYCALLBACK ) ; 
             __context__.SourceCodeLine = 300;
-            callbackregister . addParserTemplate ( "\"DeviceObject/system/shutdown/standby/status/@props/isStandbyOn\"" ) ; 
+            CALLBACKREGISTER . addParserTemplate ( "\"DeviceObject/system/shutdown/standby/status/@props/isStandbyOn\"" ) ; 
             __context__.SourceCodeLine = 301;
-            callbackregister . parserFn = new libAnalogway . parser . CallbackRegister.CallbackFunction ( ANALOGWAYSTATECALLBACK ) ; 
+            CALLBACKREGISTER . parserFn = new libAnalogway . parser . CallbackRegister.CallbackFunction ( ANALOGWAYSTATECALLBACK ) ; 
             __context__.SourceCodeLine = 304;
-            libAnalogway . AnalogwayInterface . addFunctionRegister ( callbackregister ) ; 
+            libAnalogway . AnalogwayInterface . addFunctionRegister ( CALLBACKREGISTER ) ; 
             
             
         }

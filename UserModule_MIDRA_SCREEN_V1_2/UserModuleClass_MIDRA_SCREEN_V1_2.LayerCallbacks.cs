@@ -108,11 +108,11 @@ public void SIZECALLBACK (  libAnalogway.ResponseStruct RESP )
     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RESP.count  >= 2 ))  ) ) 
         { 
         __context__.SourceCodeLine = 927;
-        POSLOADED  = (CrestronString) ( RESP . dataElts [ 0 ] . ToString( )  ) ; 
+        POSLOADED  = RESP . dataElts [ 0 ] . ToString( )  ; 
         __context__.SourceCodeLine = 928;
         PREVIEW = (ushort) ( Functions.BoolToInt( POSLOADED  ==  PREVIEWPOSITION ) ) ; 
         __context__.SourceCodeLine = 929;
-        POSLOADED  = (CrestronString) ( RESP . dataElts [ 1 ] . ToString( )  ) ; 
+        POSLOADED  = RESP . dataElts [ 1 ] . ToString( )  ; 
         __context__.SourceCodeLine = 930;
         IDX = (ushort) ( Functions.Atoi( POSLOADED  ) ) ; 
         __context__.SourceCodeLine = 931;
@@ -307,11 +307,11 @@ public void POSITIONCALLBACK (  libAnalogway.ResponseStruct RESP )
     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RESP.count  >= 2 ))  ) ) 
         { 
         __context__.SourceCodeLine = 1016;
-        POSLOADED  = (CrestronString) ( RESP . dataElts [ 0 ] . ToString( )  ) ; 
+        POSLOADED  = RESP . dataElts [ 0 ] . ToString( )  ; 
         __context__.SourceCodeLine = 1017;
         PREVIEW = (ushort) ( Functions.BoolToInt( POSLOADED  ==  PREVIEWPOSITION ) ) ; 
         __context__.SourceCodeLine = 1018;
-        POSLOADED  = (CrestronString) ( RESP . dataElts [ 1 ] . ToString( )  ) ; 
+        POSLOADED  = RESP . dataElts [ 1 ] . ToString( )  ; 
         __context__.SourceCodeLine = 1019;
         IDX = (ushort) ( Functions.Atoi( POSLOADED  ) ) ; 
         __context__.SourceCodeLine = 1020;
@@ -469,7 +469,7 @@ public void BORDERCALLBACK (  libAnalogway.ResponseStruct RESP )
     __context__.SourceCodeLine = 1092;
     ENABLED = (ushort) ( LAYERBORDERVALUE.hasStyle( "EDGE" ) ) ; 
     __context__.SourceCodeLine = 1093;
-    POSLOADED  = (CrestronString) ( RESP . dataElts [ 0 ] . ToString( )  ) ; 
+    POSLOADED  = RESP . dataElts [ 0 ] . ToString( )  ; 
     __context__.SourceCodeLine = 1094;
     PREVIEW = (ushort) ( Functions.BoolToInt( POSLOADED  ==  PREVIEWPOSITION ) ) ; 
     __context__.SourceCodeLine = 1095;
@@ -506,7 +506,7 @@ public void BORDERENABLECALLBACK (  libAnalogway.ResponseStruct RESP )
     __context__.SourceCodeLine = 1105;
     ENABLED = (ushort) ( Functions.Find( "EDGE" , RESP.value ) ) ; 
     __context__.SourceCodeLine = 1106;
-    POSLOADED  = (CrestronString) ( RESP . dataElts [ 0 ] . ToString( )  ) ; 
+    POSLOADED  = RESP . dataElts [ 0 ] . ToString( )  ; 
     __context__.SourceCodeLine = 1107;
     PREVIEW = (ushort) ( Functions.BoolToInt( POSLOADED  ==  PREVIEWPOSITION ) ) ; 
     __context__.SourceCodeLine = 1108;

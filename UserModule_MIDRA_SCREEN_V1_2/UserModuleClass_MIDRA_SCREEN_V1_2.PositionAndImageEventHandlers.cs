@@ -379,7 +379,7 @@ private object ENABLEPREVBORDER_CMD_OnPush_25(Object __EventInfo__)
         __context__.SourceCodeLine = 1474;
         BORDERTYPE  .UpdateValue ( "\"EDGE\""  ) ; 
         __context__.SourceCodeLine = 1475;
-        SETBORDER (  __context__ , PREVIEWPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( BORDERTYPE )) ; 
+        SETBORDER (  __context__ , PREVIEWPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), BORDERTYPE) ; 
         
         
     }
@@ -398,7 +398,7 @@ private object DISABLEPREVBORDER_CMD_OnPush_26(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1479;
-        SETBORDER (  __context__ , PREVIEWPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( "" )) ; 
+        SETBORDER (  __context__ , PREVIEWPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), "") ; 
         
         
     }
@@ -421,7 +421,7 @@ private object ENABLEPROGBORDER_CMD_OnPush_27(Object __EventInfo__)
         __context__.SourceCodeLine = 1484;
         BORDERTYPE  .UpdateValue ( "\"EDGE\""  ) ; 
         __context__.SourceCodeLine = 1485;
-        SETBORDER (  __context__ , PROGRAMPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( BORDERTYPE )) ; 
+        SETBORDER (  __context__ , PROGRAMPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), BORDERTYPE) ; 
         
         
     }
@@ -440,7 +440,7 @@ private object DISABLEPROGBORDER_CMD_OnPush_28(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 1489;
-        SETBORDER (  __context__ , PROGRAMPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), (CrestronString)( "" )) ; 
+        SETBORDER (  __context__ , PROGRAMPOSITION, (ushort)( GetLastModifiedArrayIndex( __SignalEventArgs__ ) ), "") ; 
         
         
     }
