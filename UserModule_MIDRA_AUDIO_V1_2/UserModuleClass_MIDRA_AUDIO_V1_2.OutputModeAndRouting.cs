@@ -394,6 +394,13 @@ namespace UserModule_MIDRA_AUDIO_V1_2
                         STR  .UpdateValue ( Functions.ItoA (  (int) ( SRCLAYER ) )  ) ; 
                         } 
                     
+                    else 
+                        { 
+                        __context__.SourceCodeLine = 798;
+                        libAnalogway.AnalogwayInterface.displayMessage( "Audio source not handled. please select a valid audio source." ) ; 
+                        break;
+                        } 
+                    
                     __context__.SourceCodeLine = 799;
                     CMD  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/audio/" + OUTPUTTYPE + "/@items/" + Functions.ItoA( (int)( INDEX ) ) + "/control/@props/mode\", \"value\":\"FOLLOW_LIVE_LAYER_CONTENT\"}"  ) ; 
                     __context__.SourceCodeLine = 800;
