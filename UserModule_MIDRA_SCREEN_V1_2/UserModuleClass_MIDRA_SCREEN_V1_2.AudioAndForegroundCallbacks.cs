@@ -559,6 +559,13 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                         SOURCE  .UpdateValue ( Functions.ItoA (  (int) ( NEWAUDIO ) )  ) ; 
                         } 
                     
+                    else 
+                        { 
+                        __context__.SourceCodeLine = 811;
+                        libAnalogway.AnalogwayInterface.displayMessage( "Audio source not handled. please select a valid audio source.") ; 
+                        return ; 
+                        } 
+                    
                     __context__.SourceCodeLine = 812;
                     BODY  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/$screen/@items/" + SCREENNAME + "/audio/control/@props/mode\", \"value\":\"FOLLOW_LIVE_LAYER_CONTENT\"}"  ) ; 
                     __context__.SourceCodeLine = 813;
@@ -679,6 +686,15 @@ namespace UserModule_MIDRA_SCREEN_V1_2
                     } 
                 
                 }
+            
+            __context__.SourceCodeLine = 859;
+            if ( Functions.TestForTrue  ( Functions.Not( Functions.Length( SOURCE ) ) ) ) 
+                { 
+                __context__.SourceCodeLine = 859;
+                WARN (  __context__ , "Unhandled audio source.", "") ; 
+                __context__.SourceCodeLine = 859;
+                return ; 
+                } 
             
             __context__.SourceCodeLine = 860;
             BODY  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/$screen/@items/" + SCREENNAME + "/$preset/@items/" + POSITION + "/audio/control/@props/source\", \"value\":\"" + SOURCE + "\"}"  ) ; 
