@@ -961,6 +961,15 @@ void SETAUDIOLAYERSOURCE (  SplusExecutionContext __context__, CrestronString PO
         }
     
     
+    __context__.SourceCodeLine = 416;
+    if ( Functions.TestForTrue  ( Functions.Not( Functions.Length( FORCEDATA ) ) ) ) 
+        { 
+        __context__.SourceCodeLine = 416;
+        WARN (  __context__, "Unhandled audio source.", "") ; 
+        __context__.SourceCodeLine = 416;
+        return ; 
+        }
+    
     __context__.SourceCodeLine = 417;
     TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/$auxiliaryScreen/@items/" + AUXNAME  + "/$preset/@items/" + POSITION  + "/audio/control/@props/source\", \"value\":\"" + FORCEDATA  + "\"}" ) ; 
     __context__.SourceCodeLine = 418;
