@@ -379,7 +379,7 @@ object RECALLPRESET_CMD_OnChange_9(Object __EventInfo__)
         
         
         __context__.SourceCodeLine = 553;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( RECALLPRESET_CMD.UshortValue > 20 )) || Functions.TestForTrue ( Functions.Not( PRESETAVAILABLE_FB[ RECALLPRESET_CMD.UshortValue ]  .Value ))) )  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt( RECALLPRESET_CMD.UshortValue < 1 )) || Functions.TestForTrue ( Functions.BoolToInt( RECALLPRESET_CMD.UshortValue > 20 )) || Functions.TestForTrue ( Functions.Not( PRESETAVAILABLE_FB[ RECALLPRESET_CMD.UshortValue ]  .Value ))) )  ) ) 
             { 
             __context__.SourceCodeLine = 555;
             MakeString ( MESSAGE , "Multiviewer preset {0:d} is not available", RECALLPRESET_CMD. UshortValue ) ; 
@@ -827,6 +827,13 @@ private void SETAUDIO (  SplusExecutionContext __context__, ushort AUDIOSOURCE )
                     __context__.SourceCodeLine = 251;
                     WIDGETIDSTR  .UpdateValue ( Functions.ItoA (  (int) ( AUDIOID ) )  ) ; 
                     } 
+                
+                else 
+                    {
+                    __context__.SourceCodeLine = 252;
+                    libAnalogway . AnalogwayInterface . displayMessage ( "Audio source not handled. please select a valid audio source." ) ; 
+                    break;
+                    }
                 
                 __context__.SourceCodeLine = 253;
                 TOSEND  .UpdateValue ( "{\"op\":\"replace\",\"path\":\"DeviceObject/multiviewer/audio/control/@props/mode\", \"value\":\"FOLLOW_WIDGET\"}"  ) ; 
