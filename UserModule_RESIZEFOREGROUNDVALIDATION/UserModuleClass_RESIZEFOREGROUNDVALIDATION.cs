@@ -138,7 +138,18 @@ namespace UserModule_RESIZEFOREGROUNDVALIDATION
                 __context__.SourceCodeLine = 94;
                 Functions.Delay (  (int) ( 50 ) ) ; 
                 __context__.SourceCodeLine = 95;
-                REALWIDTH_FB  .Value = (ushort) ( WIDTHFB  .UshortValue ) ; 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (WIDTHFB  .UshortValue > 0))  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 95;
+                    REALWIDTH_FB  .Value = (ushort) ( WIDTHFB  .UshortValue ) ; 
+                    } 
+                
+                else 
+                    { 
+                    __context__.SourceCodeLine = 95;
+                    REALWIDTH_FB  .Value = (ushort) ( 480 ) ; 
+                    } 
+                
                 __context__.SourceCodeLine = 96;
                 CancelWait ( "ERROR_DISPLAY_WAIT" ) ; 
                 __context__.SourceCodeLine = 97;
@@ -167,7 +178,18 @@ namespace UserModule_RESIZEFOREGROUNDVALIDATION
                 __context__.SourceCodeLine = 103;
                 Functions.Delay (  (int) ( 50 ) ) ; 
                 __context__.SourceCodeLine = 104;
-                REALHEIGHT_FB  .Value = (ushort) ( HEIGHTFB  .UshortValue ) ; 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (HEIGHTFB  .UshortValue > 0))  ) ) 
+                    { 
+                    __context__.SourceCodeLine = 104;
+                    REALHEIGHT_FB  .Value = (ushort) ( HEIGHTFB  .UshortValue ) ; 
+                    } 
+                
+                else 
+                    { 
+                    __context__.SourceCodeLine = 104;
+                    REALHEIGHT_FB  .Value = (ushort) ( 270 ) ; 
+                    } 
+                
                 __context__.SourceCodeLine = 105;
                 CancelWait ( "ERROR_DISPLAY_WAIT" ) ; 
                 __context__.SourceCodeLine = 106;
