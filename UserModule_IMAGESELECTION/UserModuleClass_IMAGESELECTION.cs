@@ -204,7 +204,18 @@ object SCREEN_1_FG_IMGSRC_OnChange_6 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 144;
         I = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArgs__) ) ; 
         __context__.SourceCodeLine = 145;
-        SCREEN_1_FG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_1_FG_IMGSRC[ I ]  .UshortValue]  ) ; 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (SCREEN_1_FG_IMGSRC[ I ]  .UshortValue > 0) && (SCREEN_1_FG_IMGSRC[ I ]  .UshortValue <= 50) ))  ) ) 
+            { 
+            __context__.SourceCodeLine = 145;
+            SCREEN_1_FG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_1_FG_IMGSRC[ I ]  .UshortValue]  ) ; 
+            } 
+        
+        else 
+            { 
+            __context__.SourceCodeLine = 145;
+            SCREEN_1_FG_SRCNAME_FB [ I]  .UpdateValue ( "None"  ) ; 
+            } 
+        
         
         
     }
@@ -229,7 +240,18 @@ object SCREEN_2_FG_IMGSRC_OnChange_7 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 150;
         I = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArgs__) ) ; 
         __context__.SourceCodeLine = 151;
-        SCREEN_2_FG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_2_FG_IMGSRC[ I ]  .UshortValue]  ) ; 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (SCREEN_2_FG_IMGSRC[ I ]  .UshortValue > 0) && (SCREEN_2_FG_IMGSRC[ I ]  .UshortValue <= 50) ))  ) ) 
+            { 
+            __context__.SourceCodeLine = 151;
+            SCREEN_2_FG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_2_FG_IMGSRC[ I ]  .UshortValue]  ) ; 
+            } 
+        
+        else 
+            { 
+            __context__.SourceCodeLine = 151;
+            SCREEN_2_FG_SRCNAME_FB [ I]  .UpdateValue ( "None"  ) ; 
+            } 
+        
         
         
     }
@@ -254,7 +276,18 @@ object SCREEN_1_BG_IMGSRC_OnChange_8 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 156;
         I = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArgs__) ) ; 
         __context__.SourceCodeLine = 157;
-        SCREEN_1_BG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_1_BG_IMGSRC[ I ]  .UshortValue]  ) ; 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (SCREEN_1_BG_IMGSRC[ I ]  .UshortValue > 0) && (SCREEN_1_BG_IMGSRC[ I ]  .UshortValue <= 50) ))  ) ) 
+            { 
+            __context__.SourceCodeLine = 157;
+            SCREEN_1_BG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_1_BG_IMGSRC[ I ]  .UshortValue]  ) ; 
+            } 
+        
+        else 
+            { 
+            __context__.SourceCodeLine = 157;
+            SCREEN_1_BG_SRCNAME_FB [ I]  .UpdateValue ( "None"  ) ; 
+            } 
+        
         
         
     }
@@ -279,7 +312,18 @@ object SCREEN_2_BG_IMGSRC_OnChange_9 ( Object __EventInfo__ )
         __context__.SourceCodeLine = 162;
         I = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArgs__) ) ; 
         __context__.SourceCodeLine = 163;
-        SCREEN_2_BG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_2_BG_IMGSRC[ I ]  .UshortValue]  ) ; 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( (SCREEN_2_BG_IMGSRC[ I ]  .UshortValue > 0) && (SCREEN_2_BG_IMGSRC[ I ]  .UshortValue <= 50) ))  ) ) 
+            { 
+            __context__.SourceCodeLine = 163;
+            SCREEN_2_BG_SRCNAME_FB [ I]  .UpdateValue ( IMAGENAME [ SCREEN_2_BG_IMGSRC[ I ]  .UshortValue]  ) ; 
+            } 
+        
+        else 
+            { 
+            __context__.SourceCodeLine = 163;
+            SCREEN_2_BG_SRCNAME_FB [ I]  .UpdateValue ( "None"  ) ; 
+            } 
+        
         
         
     }
