@@ -629,7 +629,7 @@ namespace UserModule_MIDRA_INPUTS_V1_2
             
             
             __context__.SourceCodeLine = 327;
-            Functions.Random( (ushort) ( 20 ), (ushort)( 200 ) ) ; 
+            Functions.Delay (  (int) ( Functions.Random( (ushort) ( 20 ), (ushort)( 200 ) ) ) ) ; 
             __context__.SourceCodeLine = 329;
             ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
             ushort __FN_FOREND_VAL__1 = (ushort)Functions.GetNumArrayRows( AVAILABLE_FB ) ;
